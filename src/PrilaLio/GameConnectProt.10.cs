@@ -1,20 +1,8 @@
 using UnityEngine;
 using PrilaLio;
-using SiteSystem;
-using NATIVESEQUENCE;
-using BaseSiteLogic;
-using CloudDatas;
-using AARShare;
-using NULLXProto;
 
 namespace PrilaLio
 {
-	using AARShare;
-	using BaseSiteLogic;
-	using CloudDatas;
-	using NATIVESEQUENCE;
-	using NULLXProto;
-	using SiteSystem;
 	using UnityEngine;
 
 	public partial class GameConnectProt : MonoBehaviour

@@ -1,5 +1,4 @@
 using UnityEngine;
-using TOCVedit;
 namespace PrilaLio{
 	//接続プロトコル（やり取りする内容）を実装しているクラス
 	public partial class GameConnectProt : MonoBehaviour {

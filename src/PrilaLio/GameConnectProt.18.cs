@@ -1560,6 +1560,21 @@ public partial class GameConnectProt : MonoBehaviour
 		public get_product_id_Q()
 		:base( GAMECONNECT_CMDID.GAMECONNECT_GET_PRODUCT_ID_REQUEST )
 		{}
+
+		protected override string connect_getURL()
+		{
+			return "get_product_id";
+		}
+		
+		protected override int connectParam_req( byte[] pDat, int off, int size )
+		{
+			return GameConnectProt.gameConnect_get_product_id_Request(pDat,off,size,this);
+		}
+		
+		protected override GameConnect.PelderixProtocolBase connectParam_res( byte[] pDat, int off, int size )
+		{
+			return GameConnectProt.gameConnect_get_product_id_Response(pDat,off,size);
+		}
 	}
 }
 

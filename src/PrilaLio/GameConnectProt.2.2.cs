@@ -1,5 +1,4 @@
 using UnityEngine;
-using TOCVedit;
 using GameConnect;
 
 namespace PrilaLio {

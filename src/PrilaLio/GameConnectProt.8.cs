@@ -17,7 +17,7 @@ namespace PrilaLio
 				_c = new get_all_blueprint_master_R();
 	
 				_c.result = GameConnectUtil.d_byte2byte(pDat,off,size);off++;
-				_c.num    = (int)GameConnectUtil.d_byte2short(pDat,off,size);off+=2;
+				_c.num    = GameConnectUtil.d_byte2short(pDat,off,size);off+=2;
 				_c.make_mst_list( _c.num );
 				for ( int i = 0; i < _c.num; i++ )
 				{
@@ -84,7 +84,7 @@ namespace PrilaLio
 				_c = new get_all_custom_parts_master_R();
 	
 				_c.result = GameConnectUtil.d_byte2byte(pDat,off,size);off+=1;
-				_c.cp_master_num = (int)GameConnectUtil.d_byte2short(pDat,off,size);off+=2;
+				_c.cp_master_num = GameConnectUtil.d_byte2short(pDat,off,size);off+=2;
 				_c.make_mst_list( _c.cp_master_num );
 				for ( int i = 0; i < _c.cp_master_num; i++ )
 				{
@@ -168,7 +168,7 @@ namespace PrilaLio
 					}
 					rc = GameConnectUtil.d_byte2int(pDat,off,size);off+=4; if (rc>0){_c.mst_list[i].additional_param = GameConnectUtil.mekeString(pDat,off,rc);off+=rc;}
 				}
-				_c.cp_rank_master_num = (int)GameConnectUtil.d_byte2short(pDat,off,size);off+=2;
+				_c.cp_rank_master_num = GameConnectUtil.d_byte2short(pDat,off,size);off+=2;
 				_c.make_cp_rank_mst_list( _c.cp_rank_master_num );
 				for ( int i = 0; i < _c.cp_rank_master_num; i++ )
 				{
@@ -213,7 +213,7 @@ namespace PrilaLio
 				_c = new get_all_mission_master_R();
 	
 				_c.result = GameConnectUtil.d_byte2byte(pDat,off,size);off+=1;
-				_c.mission_num = (int)GameConnectUtil.d_byte2short(pDat,off,size);off+=2;
+				_c.mission_num = GameConnectUtil.d_byte2short(pDat,off,size);off+=2;
 				_c.make_mission_mst_list( _c.mission_num );
 				for ( int i = 0; i < _c.mission_num; i++ )
 				{
