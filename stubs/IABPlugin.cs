@@ -13,10 +13,10 @@ using UnityEngine;
 
 public class IABPlugin
 {
-	public const int RESULT_OK = 0;
-	public const int RESULT_USER_CANCELED = 1;
-	public const int RESULT_BILLING_UNAVAILABLE = 3;
-	public const int RESULT_ITEM_NOT_OWNED = 8;
+	private const int RESULT_OK = 0;
+	private const int RESULT_USER_CANCELED = 1;
+	private const int RESULT_BILLING_UNAVAILABLE = 3;
+	private const int RESULT_ITEM_NOT_OWNED = 8;
 
 	public static bool Paid = false;
 	public static bool Supported = true;

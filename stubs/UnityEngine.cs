@@ -30,7 +30,7 @@ namespace UnityEngine
 			s_objects[name] = this;
 		}
 
-		public string name { get; set; }
+		public string name { get; private set; }
 
 		public T AddComponent<T>() where T : MonoBehaviour, new()
 		{
