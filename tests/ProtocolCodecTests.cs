@@ -14,7 +14,7 @@ public class ProtocolCodecTests
 		off += GameConnectUtil.e_int2byte(buf, off, buf.Length, -123456789);
 		off += GameConnectUtil.e_string2byte(buf, off, buf.Length, "");
 		off += GameConnectUtil.e_string2byte(buf, off, buf.Length, null);
-		off += GameConnectUtil.e_string2byte(buf, off, buf.Length, "ガンダムé");
+		off += GameConnectUtil.e_string2byte(buf, off, buf.Length, "あいうえé");
 		Assert.Equal(1 + 2 + 4 + 4 + 4 + 4 + 4 * 3 + 2, off);
 
 		off = 0;
@@ -24,7 +24,7 @@ public class ProtocolCodecTests
 		Assert.Equal(0, GameConnectUtil.d_byte2int(buf, off, buf.Length)); off += 4;
 		Assert.Equal(0, GameConnectUtil.d_byte2int(buf, off, buf.Length)); off += 4;
 		int len = GameConnectUtil.d_byte2int(buf, off, buf.Length); off += 4;
-		Assert.Equal("ガンダムé", GameConnectUtil.mekeString(buf, off, len));
+		Assert.Equal("あいうえé", GameConnectUtil.mekeString(buf, off, len));
 	}
 
 	[Fact]
