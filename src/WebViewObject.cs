@@ -231,7 +231,9 @@ public class WebViewObject : MonoBehaviour
 	
 	public void historyGoBack()
 	{
-		// Unlike the other calls this has no null check and throws after OnDestroy or before Init.
+		if (this.webView == null)
+			return;
+		
 		webView.Call("historyGoBack");
 	}
 }

@@ -96,6 +96,7 @@ public class WebViewObjectTests
 	{
 		m_view.SetVisibility(true);
 		m_view.LoadURL("https://game.test/");
+		m_view.historyGoBack();
 		Assert.False(m_view.Visibility);
 
 		WebViewPlugin plugin = Open();
@@ -104,6 +105,7 @@ public class WebViewObjectTests
 		m_view.SetVisibility(false);
 		m_view.LoadURL("https://game.test/");
 		m_view.ClearCache();
+		m_view.historyGoBack();
 		Assert.True(m_view.Visibility);
 		Assert.True(plugin.Visible);
 		Assert.Empty(plugin.Urls);
