@@ -5,8 +5,8 @@ namespace PrilaLio
 {
 public partial class GameConnectProt : MonoBehaviour
 {
-    // The request and reply classes of the commands coded in GameConnectProt.12.cs and
-    // GameConnectProt.13.cs.
+    // The request and reply classes of the commands coded in GameConnectProt.TutorialPaymentCodec.cs
+    // and GameConnectProt.GashaCodecAndRecords.cs.
 #region response
 public class get_product_id_R : PelderixProtocolBase
     {
