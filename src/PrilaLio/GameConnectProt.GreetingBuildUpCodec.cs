@@ -11,7 +11,7 @@ public partial class GameConnectProt : MonoBehaviour {
 		// flag turns true only after the last field has been read. If any read throws, the finally
 		// block drops the partial object and the exception still reaches the caller.
 		bool flag = false;
-		int t;
+		int str_len;
 		GameConnectProt.get_greeding_list_R res = null;
 		
 		try {
@@ -49,15 +49,15 @@ public partial class GameConnectProt : MonoBehaviour {
 			// time_array:挨拶送信or受信時刻
 			res.make_time_array(res.num);
 			for( int i = 0; i < res.num; i++ ){
-				// Each string is a 4-byte length t followed by t bytes. When t is zero or
-				// negative, no bytes are consumed and time_array[i] keeps its default value.
-				t = GameConnectUtil.d_byte2int(pDat, off, size);
+				// Each string is a 4-byte length str_len followed by str_len bytes. When str_len is
+				// zero or negative, no bytes are consumed and time_array[i] keeps its default value.
+				str_len = GameConnectUtil.d_byte2int(pDat, off, size);
 				off += 4;
-				if( t > 0 ){
+				if( str_len > 0 ){
 					// off moves past the string body only inside this branch, so a length of zero
 					// takes up just the 4-byte prefix.
-					res.time_array[i] = GameConnectUtil.mekeString(pDat, off, t);
-					off += t;
+					res.time_array[i] = GameConnectUtil.mekeString(pDat, off, str_len);
+					off += str_len;
 				}
 			}
 			flag = true;
@@ -177,7 +177,7 @@ public partial class GameConnectProt : MonoBehaviour {
 	public static GameConnect.PelderixProtocolBase gameConnect_build_up_ms_Response(byte[] pDat, int off, int size)
 	{
 		bool flag = false;
-		int t;
+		int str_len;
 		GameConnectProt.build_up_ms_R res = null;
 		
 		try {
@@ -202,13 +202,13 @@ public partial class GameConnectProt : MonoBehaviour {
 			// ms_data:中に機動戦士情報(ユーザ機動戦士基本データ)が入っている。
 			for( int i = 0; i < 1; i++ ){
 				// user_ms_id:ユーザ機動戦士ID
-				t = GameConnectUtil.d_byte2int(pDat, off, size);
+				str_len = GameConnectUtil.d_byte2int(pDat, off, size);
 				off += 4;
-				if( t > 0 ){
+				if( str_len > 0 ){
 					// Exactly one unit record follows, and ms_data[0] is written in place, so that
 					// element has to exist once the result object is constructed.
-					res.ms_data[i].user_ms_id = GameConnectUtil.mekeString(pDat, off, t);
-					off += t;
+					res.ms_data[i].user_ms_id = GameConnectUtil.mekeString(pDat, off, str_len);
+					off += str_len;
 				}
 				// ms_mst_id:機動戦士マスタID
 				res.ms_data[i].ms_mst_id = GameConnectUtil.d_byte2int(pDat, off, size);
@@ -226,34 +226,34 @@ public partial class GameConnectProt : MonoBehaviour {
 				res.ms_data[i].hp = GameConnectUtil.d_byte2int(pDat, off, size);
 				off += 4;
 				// hp_update_time:自然回復開始時刻
-				t = GameConnectUtil.d_byte2int(pDat, off, size);
+				str_len = GameConnectUtil.d_byte2int(pDat, off, size);
 				off += 4;
-				if( t > 0 ){
+				if( str_len > 0 ){
 					// hp_update_time, max_hp_estimated_time and get_date use the same
 					// length-prefixed form. When the length is zero, no body follows and the field
 					// keeps its default.
-					res.ms_data[i].hp_update_time = GameConnectUtil.mekeString(pDat, off, t);
-					off += t;
+					res.ms_data[i].hp_update_time = GameConnectUtil.mekeString(pDat, off, str_len);
+					off += str_len;
 				}
 				// max_hp:最大ＨＰ
 				res.ms_data[i].max_hp = GameConnectUtil.d_byte2int(pDat, off, size);
 				off += 4;
 				// max_hp_estimated_time:最大ＨＰ到達予想時刻
-				t = GameConnectUtil.d_byte2int(pDat, off, size);
+				str_len = GameConnectUtil.d_byte2int(pDat, off, size);
 				off += 4;
-				if( t > 0 ){
-					res.ms_data[i].max_hp_estimated_time = GameConnectUtil.mekeString(pDat, off, t);
-					off += t;
+				if( str_len > 0 ){
+					res.ms_data[i].max_hp_estimated_time = GameConnectUtil.mekeString(pDat, off, str_len);
+					off += str_len;
 				}
 				// lock_flag:ロック状態フラグ
 				res.ms_data[i].lock_flag = GameConnectUtil.d_byte2byte(pDat, off, size);
 				off += 1;
 				// get_date:取得日時
-				t = GameConnectUtil.d_byte2int(pDat, off, size);
+				str_len = GameConnectUtil.d_byte2int(pDat, off, size);
 				off += 4;
-				if( t > 0 ){
-					res.ms_data[i].get_date = GameConnectUtil.mekeString(pDat, off, t);
-					off += t;
+				if( str_len > 0 ){
+					res.ms_data[i].get_date = GameConnectUtil.mekeString(pDat, off, str_len);
+					off += str_len;
 				}
 				// cp_extend_num_free:換装スロット追加ヴォリューム数(無料分)(2.8更新によりパーツ数からボリューム数に変更)
 				res.ms_data[i].cp_extend_num_free = GameConnectUtil.d_byte2byte(pDat, off, size);
@@ -348,7 +348,7 @@ public partial class GameConnectProt : MonoBehaviour {
 	public static GameConnect.PelderixProtocolBase gameConnect_build_up_pilot_Response(byte[] pDat, int off, int size)
 	{
 		bool flag = false;
-		int t;
+		int str_len;
 		GameConnectProt.build_up_pilot_R res = null;
 		
 		try {
@@ -373,13 +373,13 @@ public partial class GameConnectProt : MonoBehaviour {
 			// pilot_data:中にパイロット情報(ユーザパイロット基本データ)が入っている。
 			for( int i = 0; i < 1; i++ ){
 				// user_pilot_id:ユーザパイロットID
-				t = GameConnectUtil.d_byte2int(pDat, off, size);
+				str_len = GameConnectUtil.d_byte2int(pDat, off, size);
 				off += 4;
-				if( t > 0 ){
+				if( str_len > 0 ){
 					// Exactly one pilot record follows. pilot_data[0] is written in place, so it
 					// has to exist once the result object is constructed.
-					res.pilot_data[i].user_pilot_id = GameConnectUtil.mekeString(pDat, off, t);
-					off += t;
+					res.pilot_data[i].user_pilot_id = GameConnectUtil.mekeString(pDat, off, str_len);
+					off += str_len;
 				}
 				// pilot_mst_id:パイロットマスタID
 				res.pilot_data[i].pilot_mst_id = GameConnectUtil.d_byte2int(pDat, off, size);
@@ -397,11 +397,11 @@ public partial class GameConnectProt : MonoBehaviour {
 				res.pilot_data[i].lock_flag = GameConnectUtil.d_byte2byte(pDat, off, size);
 				off += 1;
 				// get_date:取得日時
-				t = GameConnectUtil.d_byte2int(pDat, off, size);
+				str_len = GameConnectUtil.d_byte2int(pDat, off, size);
 				off += 4;
-				if( t > 0 ){
-					res.pilot_data[i].get_date = GameConnectUtil.mekeString(pDat, off, t);
-					off += t;
+				if( str_len > 0 ){
+					res.pilot_data[i].get_date = GameConnectUtil.mekeString(pDat, off, str_len);
+					off += str_len;
 				}
 				// status:1.24更新で追加された情報。使用しない
 				res.pilot_data[i].status = GameConnectUtil.d_byte2byte(pDat, off, size);
@@ -442,7 +442,7 @@ public partial class GameConnectProt : MonoBehaviour {
 	public static GameConnect.PelderixProtocolBase gameConnect_get_customize_shop_data_Response(byte[] pDat, int off, int size)
 	{
 		bool flag = false;
-		int t;
+		int str_len;
 		GameConnectProt.get_customize_shop_data_R res = null;
 		
 		try {
@@ -469,18 +469,18 @@ public partial class GameConnectProt : MonoBehaviour {
 				res.customize_shop_data[i].end_sec = GameConnectUtil.d_byte2int(pDat, off, size);
 				off += 4;
 				// end_date:カスタマイズ終了時刻
-				t = GameConnectUtil.d_byte2int(pDat, off, size);
+				str_len = GameConnectUtil.d_byte2int(pDat, off, size);
 				off += 4;
-				if( t > 0 ){
-					res.customize_shop_data[i].end_date = GameConnectUtil.mekeString(pDat, off, t);
-					off += t;
+				if( str_len > 0 ){
+					res.customize_shop_data[i].end_date = GameConnectUtil.mekeString(pDat, off, str_len);
+					off += str_len;
 				}
 				// user_ms_id:ユーザ機動戦士ID
-				t = GameConnectUtil.d_byte2int(pDat, off, size);
+				str_len = GameConnectUtil.d_byte2int(pDat, off, size);
 				off += 4;
-				if( t > 0 ){
-					res.customize_shop_data[i].user_ms_id = GameConnectUtil.mekeString(pDat, off, t);
-					off += t;
+				if( str_len > 0 ){
+					res.customize_shop_data[i].user_ms_id = GameConnectUtil.mekeString(pDat, off, str_len);
+					off += str_len;
 				}
 				// ms_mst_id:機動戦士マスタID
 				res.customize_shop_data[i].ms_mst_id = GameConnectUtil.d_byte2int(pDat, off, size);
@@ -582,7 +582,7 @@ public partial class GameConnectProt : MonoBehaviour {
 	public static GameConnect.PelderixProtocolBase gameConnect_customize_ms_start_Response(byte[] pDat, int off, int size)
 	{
 		bool flag = false;
-		int t;
+		int str_len;
 		GameConnectProt.customize_ms_start_R res = null;
 		
 		try {
@@ -605,18 +605,18 @@ public partial class GameConnectProt : MonoBehaviour {
 				res.shop_data[i].end_sec = GameConnectUtil.d_byte2int(pDat, off, size);
 				off += 4;
 				// end_date:カスタマイズ終了時刻
-				t = GameConnectUtil.d_byte2int(pDat, off, size);
+				str_len = GameConnectUtil.d_byte2int(pDat, off, size);
 				off += 4;
-				if( t > 0 ){
-					res.shop_data[i].end_date = GameConnectUtil.mekeString(pDat, off, t);
-					off += t;
+				if( str_len > 0 ){
+					res.shop_data[i].end_date = GameConnectUtil.mekeString(pDat, off, str_len);
+					off += str_len;
 				}
 				// user_ms_id:ユーザ機動戦士ID
-				t = GameConnectUtil.d_byte2int(pDat, off, size);
+				str_len = GameConnectUtil.d_byte2int(pDat, off, size);
 				off += 4;
-				if( t > 0 ){
-					res.shop_data[i].user_ms_id = GameConnectUtil.mekeString(pDat, off, t);
-					off += t;
+				if( str_len > 0 ){
+					res.shop_data[i].user_ms_id = GameConnectUtil.mekeString(pDat, off, str_len);
+					off += str_len;
 				}
 				// ms_mst_id:機動戦士マスタID
 				res.shop_data[i].ms_mst_id = GameConnectUtil.d_byte2int(pDat, off, size);
@@ -639,13 +639,13 @@ public partial class GameConnectProt : MonoBehaviour {
 			// ユーザ機動戦士基本データ
 			for( int i = 0; i < 1; i++ ){
 				// user_ms_id:ユーザ機動戦士ID
-				t = GameConnectUtil.d_byte2int(pDat, off, size);
+				str_len = GameConnectUtil.d_byte2int(pDat, off, size);
 				off += 4;
-				if( t > 0 ){
+				if( str_len > 0 ){
 					// unit_data[0] is likewise written in place and is decoded field for field
 					// like ms_data in the unit upgrade reply.
-					res.unit_data[i].user_ms_id = GameConnectUtil.mekeString(pDat, off, t);
-					off += t;
+					res.unit_data[i].user_ms_id = GameConnectUtil.mekeString(pDat, off, str_len);
+					off += str_len;
 				}
 				// ms_mst_id:機動戦士マスタID
 				res.unit_data[i].ms_mst_id = GameConnectUtil.d_byte2int(pDat, off, size);
@@ -663,31 +663,31 @@ public partial class GameConnectProt : MonoBehaviour {
 				res.unit_data[i].hp = GameConnectUtil.d_byte2int(pDat, off, size);
 				off += 4;
 				// hp_update_time:自然回復開始時刻
-				t = GameConnectUtil.d_byte2int(pDat, off, size);
+				str_len = GameConnectUtil.d_byte2int(pDat, off, size);
 				off += 4;
-				if( t > 0 ){
-					res.unit_data[i].hp_update_time = GameConnectUtil.mekeString(pDat, off, t);
-					off += t;
+				if( str_len > 0 ){
+					res.unit_data[i].hp_update_time = GameConnectUtil.mekeString(pDat, off, str_len);
+					off += str_len;
 				}
 				// max_hp:最大ＨＰ
 				res.unit_data[i].max_hp = GameConnectUtil.d_byte2int(pDat, off, size);
 				off += 4;
 				// max_hp_estimated_time:最大ＨＰ到達予想時刻
-				t = GameConnectUtil.d_byte2int(pDat, off, size);
+				str_len = GameConnectUtil.d_byte2int(pDat, off, size);
 				off += 4;
-				if( t > 0 ){
-					res.unit_data[i].max_hp_estimated_time = GameConnectUtil.mekeString(pDat, off, t);
-					off += t;
+				if( str_len > 0 ){
+					res.unit_data[i].max_hp_estimated_time = GameConnectUtil.mekeString(pDat, off, str_len);
+					off += str_len;
 				}
 				// lock_flag:ロック状態フラグ
 				res.unit_data[i].lock_flag = GameConnectUtil.d_byte2byte(pDat, off, size);
 				off += 1;
 				// get_date:取得日時
-				t = GameConnectUtil.d_byte2int(pDat, off, size);
+				str_len = GameConnectUtil.d_byte2int(pDat, off, size);
 				off += 4;
-				if( t > 0 ){
-					res.unit_data[i].get_date = GameConnectUtil.mekeString(pDat, off, t);
-					off += t;
+				if( str_len > 0 ){
+					res.unit_data[i].get_date = GameConnectUtil.mekeString(pDat, off, str_len);
+					off += str_len;
 				}
 				// cp_extend_num_free:換装スロット追加ヴォリューム数(無料分)(2.8更新によりパーツ数からボリューム数に変更)
 				res.unit_data[i].cp_extend_num_free = GameConnectUtil.d_byte2byte(pDat, off, size);
@@ -761,7 +761,7 @@ public partial class GameConnectProt : MonoBehaviour {
 	public static GameConnect.PelderixProtocolBase gameConnect_customize_ms_shortening_Response(byte[] pDat, int off, int size)
 	{
 		bool flag = false;
-		int t;
+		int str_len;
 		GameConnectProt.customize_ms_shortening_R res = null;
 		
 		try {
@@ -784,18 +784,18 @@ public partial class GameConnectProt : MonoBehaviour {
 				res.shop_data[i].end_sec = GameConnectUtil.d_byte2int(pDat, off, size);
 				off += 4;
 				// end_date:カスタマイズ終了時刻
-				t = GameConnectUtil.d_byte2int(pDat, off, size);
+				str_len = GameConnectUtil.d_byte2int(pDat, off, size);
 				off += 4;
-				if( t > 0 ){
-					res.shop_data[i].end_date = GameConnectUtil.mekeString(pDat, off, t);
-					off += t;
+				if( str_len > 0 ){
+					res.shop_data[i].end_date = GameConnectUtil.mekeString(pDat, off, str_len);
+					off += str_len;
 				}
 				// user_ms_id:ユーザ機動戦士ID
-				t = GameConnectUtil.d_byte2int(pDat, off, size);
+				str_len = GameConnectUtil.d_byte2int(pDat, off, size);
 				off += 4;
-				if( t > 0 ){
-					res.shop_data[i].user_ms_id = GameConnectUtil.mekeString(pDat, off, t);
-					off += t;
+				if( str_len > 0 ){
+					res.shop_data[i].user_ms_id = GameConnectUtil.mekeString(pDat, off, str_len);
+					off += str_len;
 				}
 				// ms_mst_id:機動戦士マスタID
 				res.shop_data[i].ms_mst_id = GameConnectUtil.d_byte2int(pDat, off, size);
@@ -816,11 +816,11 @@ public partial class GameConnectProt : MonoBehaviour {
 			// ユーザ機動戦士基本データ
 			for( int i = 0; i < 1; i++ ){
 				// user_ms_id:ユーザ機動戦士ID
-				t = GameConnectUtil.d_byte2int(pDat, off, size);
+				str_len = GameConnectUtil.d_byte2int(pDat, off, size);
 				off += 4;
-				if( t > 0 ){
-					res.unit_data[i].user_ms_id = GameConnectUtil.mekeString(pDat, off, t);
-					off += t;
+				if( str_len > 0 ){
+					res.unit_data[i].user_ms_id = GameConnectUtil.mekeString(pDat, off, str_len);
+					off += str_len;
 				}
 				// ms_mst_id:機動戦士マスタID
 				res.unit_data[i].ms_mst_id = GameConnectUtil.d_byte2int(pDat, off, size);
@@ -838,31 +838,31 @@ public partial class GameConnectProt : MonoBehaviour {
 				res.unit_data[i].hp = GameConnectUtil.d_byte2int(pDat, off, size);
 				off += 4;
 				// hp_update_time:自然回復開始時刻
-				t = GameConnectUtil.d_byte2int(pDat, off, size);
+				str_len = GameConnectUtil.d_byte2int(pDat, off, size);
 				off += 4;
-				if( t > 0 ){
-					res.unit_data[i].hp_update_time = GameConnectUtil.mekeString(pDat, off, t);
-					off += t;
+				if( str_len > 0 ){
+					res.unit_data[i].hp_update_time = GameConnectUtil.mekeString(pDat, off, str_len);
+					off += str_len;
 				}
 				// max_hp:最大ＨＰ
 				res.unit_data[i].max_hp = GameConnectUtil.d_byte2int(pDat, off, size);
 				off += 4;
 				// max_hp_estimated_time:最大ＨＰ到達予想時刻
-				t = GameConnectUtil.d_byte2int(pDat, off, size);
+				str_len = GameConnectUtil.d_byte2int(pDat, off, size);
 				off += 4;
-				if( t > 0 ){
-					res.unit_data[i].max_hp_estimated_time = GameConnectUtil.mekeString(pDat, off, t);
-					off += t;
+				if( str_len > 0 ){
+					res.unit_data[i].max_hp_estimated_time = GameConnectUtil.mekeString(pDat, off, str_len);
+					off += str_len;
 				}
 				// lock_flag:ロック状態フラグ
 				res.unit_data[i].lock_flag = GameConnectUtil.d_byte2byte(pDat, off, size);
 				off += 1;
 				// get_date:取得日時
-				t = GameConnectUtil.d_byte2int(pDat, off, size);
+				str_len = GameConnectUtil.d_byte2int(pDat, off, size);
 				off += 4;
-				if( t > 0 ){
-					res.unit_data[i].get_date = GameConnectUtil.mekeString(pDat, off, t);
-					off += t;
+				if( str_len > 0 ){
+					res.unit_data[i].get_date = GameConnectUtil.mekeString(pDat, off, str_len);
+					off += str_len;
 				}
 				// cp_extend_num_free:換装スロット追加ヴォリューム数(無料分)(2.8更新によりパーツ数からボリューム数に変更)
 				res.unit_data[i].cp_extend_num_free = GameConnectUtil.d_byte2byte(pDat, off, size);

@@ -20,8 +20,8 @@
 			{
 				// The same decode pattern repeats in every Response method: build c, read the
 				// header, read the counted entries, then mark success.
-				Boolean br = false;
-				Int32 s;
+				Boolean success = false;
+				Int32 str_len;
 				get_all_ex_mission_master_R c = null;
 				try {
 					// Each field below is read at a fixed width and off moves on by that width, so
@@ -41,21 +41,21 @@
 					// Each string has a four-byte length prefix followed by that many bytes. When
 					// the length is zero or negative, no body bytes follow, off moves only past
 					// the prefix, and name keeps its default.
-					s = GameConnectUtil.d_byte2int(pDat, off, size); off += 4;
-					if( s > 0 ){
-					c.mst_list[i].name = GameConnectUtil.mekeString(pDat, off, s); off += s;
+					str_len = GameConnectUtil.d_byte2int(pDat, off, size); off += 4;
+					if( str_len > 0 ){
+					c.mst_list[i].name = GameConnectUtil.mekeString(pDat, off, str_len); off += str_len;
 					}
 					c.mst_list[i].quest_en = GameConnectUtil.d_byte2int(pDat, off, size); off += 4;
 					c.mst_list[i].mission_first_level = GameConnectUtil.d_byte2int(pDat, off, size); off += 4;
 					c.mst_list[i].mission_max_level = GameConnectUtil.d_byte2int(pDat, off, size); off += 4;
 					c.mst_list[i].time_limit = GameConnectUtil.d_byte2int(pDat, off, size); off += 4;
-					s = GameConnectUtil.d_byte2int(pDat, off, size); off += 4;
-					if( s > 0 ){
-					c.mst_list[i].start_date = GameConnectUtil.mekeString(pDat, off, s); off += s;
+					str_len = GameConnectUtil.d_byte2int(pDat, off, size); off += 4;
+					if( str_len > 0 ){
+					c.mst_list[i].start_date = GameConnectUtil.mekeString(pDat, off, str_len); off += str_len;
 					}
-					s = GameConnectUtil.d_byte2int(pDat, off, size); off += 4;
-					if( s > 0 ){
-					c.mst_list[i].end_date = GameConnectUtil.mekeString(pDat, off, s); off += s;
+					str_len = GameConnectUtil.d_byte2int(pDat, off, size); off += 4;
+					if( str_len > 0 ){
+					c.mst_list[i].end_date = GameConnectUtil.mekeString(pDat, off, str_len); off += str_len;
 					}
 					c.mst_list[i].map = GameConnectUtil.d_byte2int(pDat, off, size); off += 4;
 					c.mst_list[i].floor = GameConnectUtil.d_byte2byte(pDat, off, size); off += 1;
@@ -72,10 +72,10 @@
 					c.mst_list[i].make_detector_reward_data(c.mst_list[i].detector_reward_num);
 					for(int j=0;j<c.mst_list[i].detector_reward_num;j++){
 					// Each reward record is the length prefix, the reward_id bytes, then 1+4+4+1
-					// bytes. That is 14+s bytes in all, so a reward_id of 5 bytes takes 19 bytes.
-					s = GameConnectUtil.d_byte2int(pDat, off, size); off += 4;
-					if( s > 0 ){
-					c.mst_list[i].detector_reward_data[j].reward_id = GameConnectUtil.mekeString(pDat, off, s); off += s;
+					// bytes. That is 14+str_len bytes in all, so a reward_id of 5 bytes takes 19 bytes.
+					str_len = GameConnectUtil.d_byte2int(pDat, off, size); off += 4;
+					if( str_len > 0 ){
+					c.mst_list[i].detector_reward_data[j].reward_id = GameConnectUtil.mekeString(pDat, off, str_len); off += str_len;
 					}
 					c.mst_list[i].detector_reward_data[j].common_type = GameConnectUtil.d_byte2byte(pDat, off, size); off += 1;
 					c.mst_list[i].detector_reward_data[j].common_mst_id = GameConnectUtil.d_byte2int(pDat, off, size); off += 4;
@@ -91,9 +91,9 @@
 					}
 					c.mst_list[i].make_defeat_reward_data(c.mst_list[i].defeat_reward_num);
 					for(int j=0;j<c.mst_list[i].defeat_reward_num;j++){
-					s = GameConnectUtil.d_byte2int(pDat, off, size); off += 4;
-					if( s > 0 ){
-					c.mst_list[i].defeat_reward_data[j].reward_id = GameConnectUtil.mekeString(pDat, off, s); off += s;
+					str_len = GameConnectUtil.d_byte2int(pDat, off, size); off += 4;
+					if( str_len > 0 ){
+					c.mst_list[i].defeat_reward_data[j].reward_id = GameConnectUtil.mekeString(pDat, off, str_len); off += str_len;
 					}
 					c.mst_list[i].defeat_reward_data[j].common_type = GameConnectUtil.d_byte2byte(pDat, off, size); off += 1;
 					c.mst_list[i].defeat_reward_data[j].common_mst_id = GameConnectUtil.d_byte2int(pDat, off, size); off += 4;
@@ -107,9 +107,9 @@
 					}
 					c.mst_list[i].make_mvp_reward_data(c.mst_list[i].mvp_reward_num);
 					for(int j=0;j<c.mst_list[i].mvp_reward_num;j++){
-					s = GameConnectUtil.d_byte2int(pDat, off, size); off += 4;
-					if( s > 0 ){
-					c.mst_list[i].mvp_reward_data[j].reward_id = GameConnectUtil.mekeString(pDat, off, s); off += s;
+					str_len = GameConnectUtil.d_byte2int(pDat, off, size); off += 4;
+					if( str_len > 0 ){
+					c.mst_list[i].mvp_reward_data[j].reward_id = GameConnectUtil.mekeString(pDat, off, str_len); off += str_len;
 					}
 					c.mst_list[i].mvp_reward_data[j].common_type = GameConnectUtil.d_byte2byte(pDat, off, size); off += 1;
 					c.mst_list[i].mvp_reward_data[j].common_mst_id = GameConnectUtil.d_byte2int(pDat, off, size); off += 4;
@@ -123,9 +123,9 @@
 					}
 					c.mst_list[i].make_participation_reward_data(c.mst_list[i].participation_reward_num);
 					for(int j=0;j<c.mst_list[i].participation_reward_num;j++){
-					s = GameConnectUtil.d_byte2int(pDat, off, size); off += 4;
-					if( s > 0 ){
-					c.mst_list[i].participation_reward_data[j].reward_id = GameConnectUtil.mekeString(pDat, off, s); off += s;
+					str_len = GameConnectUtil.d_byte2int(pDat, off, size); off += 4;
+					if( str_len > 0 ){
+					c.mst_list[i].participation_reward_data[j].reward_id = GameConnectUtil.mekeString(pDat, off, str_len); off += str_len;
 					}
 					c.mst_list[i].participation_reward_data[j].common_type = GameConnectUtil.d_byte2byte(pDat, off, size); off += 1;
 					c.mst_list[i].participation_reward_data[j].common_mst_id = GameConnectUtil.d_byte2int(pDat, off, size); off += 4;
@@ -141,9 +141,9 @@
 					}
 					c.mst_list[i].make_sub_name(c.mst_list[i].sub_target_reward_num);
 					for(int j=0;j<c.mst_list[i].sub_target_reward_num;j++){
-					s = GameConnectUtil.d_byte2int(pDat, off, size); off += 4;
-					if( s > 0 ){
-					c.mst_list[i].sub_name[j] = GameConnectUtil.mekeString(pDat, off, s); off += s;
+					str_len = GameConnectUtil.d_byte2int(pDat, off, size); off += 4;
+					if( str_len > 0 ){
+					c.mst_list[i].sub_name[j] = GameConnectUtil.mekeString(pDat, off, str_len); off += str_len;
 					}
 					}
 					c.mst_list[i].make_sub_target_reward_ev(c.mst_list[i].sub_target_reward_num);
@@ -152,9 +152,9 @@
 					}
 					c.mst_list[i].make_sub_target_reward_data(c.mst_list[i].sub_target_reward_num);
 					for(int j=0;j<c.mst_list[i].sub_target_reward_num;j++){
-					s = GameConnectUtil.d_byte2int(pDat, off, size); off += 4;
-					if( s > 0 ){
-					c.mst_list[i].sub_target_reward_data[j].reward_id = GameConnectUtil.mekeString(pDat, off, s); off += s;
+					str_len = GameConnectUtil.d_byte2int(pDat, off, size); off += 4;
+					if( str_len > 0 ){
+					c.mst_list[i].sub_target_reward_data[j].reward_id = GameConnectUtil.mekeString(pDat, off, str_len); off += str_len;
 					}
 					c.mst_list[i].sub_target_reward_data[j].common_type = GameConnectUtil.d_byte2byte(pDat, off, size); off += 1;
 					c.mst_list[i].sub_target_reward_data[j].common_mst_id = GameConnectUtil.d_byte2int(pDat, off, size); off += 4;
@@ -163,9 +163,9 @@
 					}
 					// additional_param is the last field of a mission entry. The next entry, or
 					// the target list, starts right after it.
-					s = GameConnectUtil.d_byte2int(pDat, off, size); off += 4;
-					if( s > 0 ){
-					c.mst_list[i].additional_param = GameConnectUtil.mekeString(pDat, off, s); off += s;
+					str_len = GameConnectUtil.d_byte2int(pDat, off, size); off += 4;
+					if( str_len > 0 ){
+					c.mst_list[i].additional_param = GameConnectUtil.mekeString(pDat, off, str_len); off += str_len;
 					}
 					}
 					// The target mission ids come after all mission entries, with their own
@@ -175,14 +175,14 @@
 					for(int i=0;i<c.target_mission_num;i++){
 					c.target_mission_ids[i] = GameConnectUtil.d_byte2int(pDat, off, size); off += 4;
 					}
-					// br becomes true only after the whole buffer has been read. If a read throws
+					// success becomes true only after the whole buffer has been read. If a read throws
 					// first, the finally block clears c.
-					br = true;
+					success = true;
 				}
 				finally {
 					// c is only kept when every field was read. A partly filled object is never
 					// returned through this path.
-					if (br == false) {
+					if (success == false) {
 						c = null;
 					}
 				}
@@ -220,8 +220,8 @@
 				========================================== */
 			public static GameConnect.PelderixProtocolBase gameConnect_get_all_level_master_Response(Byte[] pDat, int off, int size)
 			{
-				Boolean br = false;
-				Int32 s;
+				Boolean success = false;
+				Int32 str_len;
 				get_all_level_master_R c = null;
 				try {
 					c = new get_all_level_master_R();
@@ -248,15 +248,15 @@
 					c.mst_list[i].common_type = GameConnectUtil.d_byte2byte(pDat, off, size); off += 1;
 					c.mst_list[i].common_mst_id = GameConnectUtil.d_byte2int(pDat, off, size); off += 4;
 					c.mst_list[i].num = GameConnectUtil.d_byte2int(pDat, off, size); off += 4;
-					s = GameConnectUtil.d_byte2int(pDat, off, size); off += 4;
-					if( s > 0 ){
-					c.mst_list[i].additional_param = GameConnectUtil.mekeString(pDat, off, s); off += s;
+					str_len = GameConnectUtil.d_byte2int(pDat, off, size); off += 4;
+					if( str_len > 0 ){
+					c.mst_list[i].additional_param = GameConnectUtil.mekeString(pDat, off, str_len); off += str_len;
 					}
 					}
-					br = true;
+					success = true;
 				}
 				finally {
-					if (br == false) {
+					if (success == false) {
 						c = null;
 					}
 				}
@@ -288,8 +288,8 @@
 				========================================== */
 			public static GameConnect.PelderixProtocolBase gameConnect_get_all_rarity_master_Response(Byte[] pDat, int off, int size)
 			{
-				Boolean br = false;
-				Int32 s;
+				Boolean success = false;
+				Int32 str_len;
 				get_all_rarity_master_R c = null;
 				try {
 					c = new get_all_rarity_master_R();
@@ -302,24 +302,24 @@
 					// A rarity entry is 4 + (4+name) + 4 + 1+1+1 + (4+param) bytes. With a 4-byte
 					// name and no param, that is 23 bytes.
 					c.mst_list[i].rarity_id = GameConnectUtil.d_byte2int(pDat, off, size); off += 4;
-					s = GameConnectUtil.d_byte2int(pDat, off, size); off += 4;
-					if( s > 0 ){
-					c.mst_list[i].name = GameConnectUtil.mekeString(pDat, off, s); off += s;
+					str_len = GameConnectUtil.d_byte2int(pDat, off, size); off += 4;
+					if( str_len > 0 ){
+					c.mst_list[i].name = GameConnectUtil.mekeString(pDat, off, str_len); off += str_len;
 					}
 					c.mst_list[i].level_break_rate = GameConnectUtil.d_byte2int(pDat, off, size); off += 4;
 					// These three equip counts are single bytes on the wire.
 					c.mst_list[i].default_equip_cp_num = GameConnectUtil.d_byte2byte(pDat, off, size); off += 1;
 					c.mst_list[i].free_equip_cp_extend = GameConnectUtil.d_byte2byte(pDat, off, size); off += 1;
 					c.mst_list[i].payment_equip_cp_extend = GameConnectUtil.d_byte2byte(pDat, off, size); off += 1;
-					s = GameConnectUtil.d_byte2int(pDat, off, size); off += 4;
-					if( s > 0 ){
-					c.mst_list[i].additional_param = GameConnectUtil.mekeString(pDat, off, s); off += s;
+					str_len = GameConnectUtil.d_byte2int(pDat, off, size); off += 4;
+					if( str_len > 0 ){
+					c.mst_list[i].additional_param = GameConnectUtil.mekeString(pDat, off, str_len); off += str_len;
 					}
 					}
-					br = true;
+					success = true;
 				}
 				finally {
-					if (br == false) {
+					if (success == false) {
 						c = null;
 					}
 				}
@@ -351,8 +351,8 @@
 				========================================== */
 			public static GameConnect.PelderixProtocolBase gameConnect_get_all_skill_master_Response(Byte[] pDat, int off, int size)
 			{
-				Boolean br = false;
-				Int32 s;
+				Boolean success = false;
+				Int32 str_len;
 				get_all_skill_master_R c = null;
 				try {
 					c = new get_all_skill_master_R();
@@ -363,9 +363,9 @@
 					c.make_mst_list(c.num);
 					for(int i=0;i<c.num;i++){
 					c.mst_list[i].skill_id = GameConnectUtil.d_byte2int(pDat, off, size); off += 4;
-					s = GameConnectUtil.d_byte2int(pDat, off, size); off += 4;
-					if( s > 0 ){
-					c.mst_list[i].name = GameConnectUtil.mekeString(pDat, off, s); off += s;
+					str_len = GameConnectUtil.d_byte2int(pDat, off, size); off += 4;
+					if( str_len > 0 ){
+					c.mst_list[i].name = GameConnectUtil.mekeString(pDat, off, str_len); off += str_len;
 					}
 					c.mst_list[i].skill_type = GameConnectUtil.d_byte2byte(pDat, off, size); off += 1;
 					c.mst_list[i].trigger_id = GameConnectUtil.d_byte2int(pDat, off, size); off += 4;
@@ -391,19 +391,19 @@
 					c.mst_list[i].trigger_rate = GameConnectUtil.d_byte2short(pDat, off, size); off += 2;
 					// comment and additional_param are two separate length-prefixed strings, in
 					// this order.
-					s = GameConnectUtil.d_byte2int(pDat, off, size); off += 4;
-					if( s > 0 ){
-					c.mst_list[i].comment = GameConnectUtil.mekeString(pDat, off, s); off += s;
+					str_len = GameConnectUtil.d_byte2int(pDat, off, size); off += 4;
+					if( str_len > 0 ){
+					c.mst_list[i].comment = GameConnectUtil.mekeString(pDat, off, str_len); off += str_len;
 					}
-					s = GameConnectUtil.d_byte2int(pDat, off, size); off += 4;
-					if( s > 0 ){
-					c.mst_list[i].additional_param = GameConnectUtil.mekeString(pDat, off, s); off += s;
+					str_len = GameConnectUtil.d_byte2int(pDat, off, size); off += 4;
+					if( str_len > 0 ){
+					c.mst_list[i].additional_param = GameConnectUtil.mekeString(pDat, off, str_len); off += str_len;
 					}
 					}
-					br = true;
+					success = true;
 				}
 				finally {
-					if (br == false) {
+					if (success == false) {
 						c = null;
 					}
 				}
@@ -435,8 +435,8 @@
 				========================================== */
 			public static GameConnect.PelderixProtocolBase gameConnect_get_all_sense_master_Response(Byte[] pDat, int off, int size)
 			{
-				Boolean br = false;
-				Int32 s;
+				Boolean success = false;
+				Int32 str_len;
 				get_all_sense_master_R c = null;
 				try {
 					c = new get_all_sense_master_R();
@@ -450,23 +450,23 @@
 					// comment, then additional_param. An empty string costs only its four-byte
 					// prefix.
 					c.mst_list[i].sense_mst_id = GameConnectUtil.d_byte2int(pDat, off, size); off += 4;
-					s = GameConnectUtil.d_byte2int(pDat, off, size); off += 4;
-					if( s > 0 ){
-					c.mst_list[i].name = GameConnectUtil.mekeString(pDat, off, s); off += s;
+					str_len = GameConnectUtil.d_byte2int(pDat, off, size); off += 4;
+					if( str_len > 0 ){
+					c.mst_list[i].name = GameConnectUtil.mekeString(pDat, off, str_len); off += str_len;
 					}
-					s = GameConnectUtil.d_byte2int(pDat, off, size); off += 4;
-					if( s > 0 ){
-					c.mst_list[i].comment = GameConnectUtil.mekeString(pDat, off, s); off += s;
+					str_len = GameConnectUtil.d_byte2int(pDat, off, size); off += 4;
+					if( str_len > 0 ){
+					c.mst_list[i].comment = GameConnectUtil.mekeString(pDat, off, str_len); off += str_len;
 					}
-					s = GameConnectUtil.d_byte2int(pDat, off, size); off += 4;
-					if( s > 0 ){
-					c.mst_list[i].additional_param = GameConnectUtil.mekeString(pDat, off, s); off += s;
+					str_len = GameConnectUtil.d_byte2int(pDat, off, size); off += 4;
+					if( str_len > 0 ){
+					c.mst_list[i].additional_param = GameConnectUtil.mekeString(pDat, off, str_len); off += str_len;
 					}
 					}
-					br = true;
+					success = true;
 				}
 				finally {
-					if (br == false) {
+					if (success == false) {
 						c = null;
 					}
 				}
@@ -498,8 +498,8 @@
 				========================================== */
 			public static GameConnect.PelderixProtocolBase gameConnect_get_all_sp_skill_master_Response(Byte[] pDat, int off, int size)
 			{
-				Boolean br = false;
-				Int32 s;
+				Boolean success = false;
+				Int32 str_len;
 				get_all_sp_skill_master_R c = null;
 				try {
 					c = new get_all_sp_skill_master_R();
@@ -512,23 +512,23 @@
 					// The sp skill layout is the same as the sense layout: a four-byte id, then
 					// name, comment and additional_param strings.
 					c.mst_list[i].sp_skill_mst_id = GameConnectUtil.d_byte2int(pDat, off, size); off += 4;
-					s = GameConnectUtil.d_byte2int(pDat, off, size); off += 4;
-					if( s > 0 ){
-					c.mst_list[i].name = GameConnectUtil.mekeString(pDat, off, s); off += s;
+					str_len = GameConnectUtil.d_byte2int(pDat, off, size); off += 4;
+					if( str_len > 0 ){
+					c.mst_list[i].name = GameConnectUtil.mekeString(pDat, off, str_len); off += str_len;
 					}
-					s = GameConnectUtil.d_byte2int(pDat, off, size); off += 4;
-					if( s > 0 ){
-					c.mst_list[i].comment = GameConnectUtil.mekeString(pDat, off, s); off += s;
+					str_len = GameConnectUtil.d_byte2int(pDat, off, size); off += 4;
+					if( str_len > 0 ){
+					c.mst_list[i].comment = GameConnectUtil.mekeString(pDat, off, str_len); off += str_len;
 					}
-					s = GameConnectUtil.d_byte2int(pDat, off, size); off += 4;
-					if( s > 0 ){
-					c.mst_list[i].additional_param = GameConnectUtil.mekeString(pDat, off, s); off += s;
+					str_len = GameConnectUtil.d_byte2int(pDat, off, size); off += 4;
+					if( str_len > 0 ){
+					c.mst_list[i].additional_param = GameConnectUtil.mekeString(pDat, off, str_len); off += str_len;
 					}
 					}
-					br = true;
+					success = true;
 				}
 				finally {
-					if (br == false) {
+					if (success == false) {
 						c = null;
 					}
 				}
@@ -560,8 +560,8 @@
 				========================================== */
 			public static GameConnect.PelderixProtocolBase gameConnect_get_all_material_type_master_Response(Byte[] pDat, int off, int size)
 			{
-				Boolean br = false;
-				Int32 s;
+				Boolean success = false;
+				Int32 str_len;
 				get_all_material_type_master_R c = null;
 				try {
 					c = new get_all_material_type_master_R();
@@ -572,22 +572,22 @@
 					c.make_mst_list(c.num);
 					for(int i=0;i<c.num;i++){
 					c.mst_list[i].material_type_id = GameConnectUtil.d_byte2int(pDat, off, size); off += 4;
-					s = GameConnectUtil.d_byte2int(pDat, off, size); off += 4;
-					if( s > 0 ){
-					c.mst_list[i].name = GameConnectUtil.mekeString(pDat, off, s); off += s;
+					str_len = GameConnectUtil.d_byte2int(pDat, off, size); off += 4;
+					if( str_len > 0 ){
+					c.mst_list[i].name = GameConnectUtil.mekeString(pDat, off, str_len); off += str_len;
 					}
 					// coefficient is two bytes, and base_exp after it is four.
 					c.mst_list[i].coefficient = GameConnectUtil.d_byte2short(pDat, off, size); off += 2;
 					c.mst_list[i].base_exp = GameConnectUtil.d_byte2int(pDat, off, size); off += 4;
-					s = GameConnectUtil.d_byte2int(pDat, off, size); off += 4;
-					if( s > 0 ){
-					c.mst_list[i].additional_param = GameConnectUtil.mekeString(pDat, off, s); off += s;
+					str_len = GameConnectUtil.d_byte2int(pDat, off, size); off += 4;
+					if( str_len > 0 ){
+					c.mst_list[i].additional_param = GameConnectUtil.mekeString(pDat, off, str_len); off += str_len;
 					}
 					}
-					br = true;
+					success = true;
 				}
 				finally {
-					if (br == false) {
+					if (success == false) {
 						c = null;
 					}
 				}
@@ -619,8 +619,8 @@
 				========================================== */
 			public static GameConnect.PelderixProtocolBase gameConnect_get_all_exp_type_master_Response(Byte[] pDat, int off, int size)
 			{
-				Boolean br = false;
-				Int32 s;
+				Boolean success = false;
+				Int32 str_len;
 				get_all_exp_type_master_R c = null;
 				try {
 					c = new get_all_exp_type_master_R();
@@ -631,21 +631,21 @@
 					c.make_mst_list(c.num);
 					for(int i=0;i<c.num;i++){
 					c.mst_list[i].exp_type_id = GameConnectUtil.d_byte2int(pDat, off, size); off += 4;
-					s = GameConnectUtil.d_byte2int(pDat, off, size); off += 4;
-					if( s > 0 ){
-					c.mst_list[i].name = GameConnectUtil.mekeString(pDat, off, s); off += s;
+					str_len = GameConnectUtil.d_byte2int(pDat, off, size); off += 4;
+					if( str_len > 0 ){
+					c.mst_list[i].name = GameConnectUtil.mekeString(pDat, off, str_len); off += str_len;
 					}
 					// final_exp is four bytes and sits between the two strings.
 					c.mst_list[i].final_exp = GameConnectUtil.d_byte2int(pDat, off, size); off += 4;
-					s = GameConnectUtil.d_byte2int(pDat, off, size); off += 4;
-					if( s > 0 ){
-					c.mst_list[i].additional_param = GameConnectUtil.mekeString(pDat, off, s); off += s;
+					str_len = GameConnectUtil.d_byte2int(pDat, off, size); off += 4;
+					if( str_len > 0 ){
+					c.mst_list[i].additional_param = GameConnectUtil.mekeString(pDat, off, str_len); off += str_len;
 					}
 					}
-					br = true;
+					success = true;
 				}
 				finally {
-					if (br == false) {
+					if (success == false) {
 						c = null;
 					}
 				}
@@ -677,8 +677,8 @@
 				========================================== */
 			public static GameConnect.PelderixProtocolBase gameConnect_dbg_get_all_define_value_Response(Byte[] pDat, int off, int size)
 			{
-				Boolean br = false;
-				Int32 s;
+				Boolean success = false;
+				Int32 str_len;
 				dbg_get_all_define_value_R c = null;
 				try {
 					c = new dbg_get_all_define_value_R();
@@ -690,19 +690,19 @@
 					for(int i=0;i<c.num;i++){
 					// A define entry has no id. It is just two length-prefixed strings, name and
 					// value, and either one stays at its default when its length is not positive.
-					s = GameConnectUtil.d_byte2int(pDat, off, size); off += 4;
-					if( s > 0 ){
-					c.mst_list[i].name = GameConnectUtil.mekeString(pDat, off, s); off += s;
+					str_len = GameConnectUtil.d_byte2int(pDat, off, size); off += 4;
+					if( str_len > 0 ){
+					c.mst_list[i].name = GameConnectUtil.mekeString(pDat, off, str_len); off += str_len;
 					}
-					s = GameConnectUtil.d_byte2int(pDat, off, size); off += 4;
-					if( s > 0 ){
-					c.mst_list[i].value = GameConnectUtil.mekeString(pDat, off, s); off += s;
+					str_len = GameConnectUtil.d_byte2int(pDat, off, size); off += 4;
+					if( str_len > 0 ){
+					c.mst_list[i].value = GameConnectUtil.mekeString(pDat, off, str_len); off += str_len;
 					}
 					}
-					br = true;
+					success = true;
 				}
 				finally {
-					if (br == false) {
+					if (success == false) {
 						c = null;
 					}
 				}

@@ -8,8 +8,8 @@ namespace PrilaLio
 		public static PelderixProtocolBase
 		gameConnect_get_all_blueprint_master_Response( byte[] pDat, int off, int size )
 		{
-			bool f					= false;
-			int rc;
+			bool success					= false;
+			int str_len;
 			get_all_blueprint_master_R _c = null;
 
 			try
@@ -22,7 +22,7 @@ namespace PrilaLio
 				for ( int i = 0; i < _c.num; i++ )
 				{
 					_c.mst_list[i].blueprint_mst_id = GameConnectUtil.d_byte2int(pDat,off,size);off+=4;
-					rc = GameConnectUtil.d_byte2int(pDat,off,size);off+=4; if (rc>0){_c.mst_list[i].name = GameConnectUtil.mekeString(pDat,off,rc);off+=rc;}
+					str_len = GameConnectUtil.d_byte2int(pDat,off,size);off+=4; if (str_len>0){_c.mst_list[i].name = GameConnectUtil.mekeString(pDat,off,str_len);off+=str_len;}
 					_c.mst_list[i].ms_mst_id = GameConnectUtil.d_byte2int(pDat,off,size);off+=4;
 					_c.mst_list[i].price = GameConnectUtil.d_byte2int(pDat,off,size);off+=4;
 					_c.mst_list[i].material_num = GameConnectUtil.d_byte2byte(pDat,off,size);off+=1;
@@ -47,15 +47,15 @@ namespace PrilaLio
 						_c.mst_list[i].material_level[ii] = GameConnectUtil.d_byte2short(pDat,off,size);off+=2;
 					}
 					_c.mst_list[i].disposal_price = GameConnectUtil.d_byte2int(pDat,off,size);off+=4;
-					rc = GameConnectUtil.d_byte2int(pDat,off,size);off+=4; if (rc>0){_c.mst_list[i].additional_param = GameConnectUtil.mekeString(pDat,off,rc);off+=rc;}
+					str_len = GameConnectUtil.d_byte2int(pDat,off,size);off+=4; if (str_len>0){_c.mst_list[i].additional_param = GameConnectUtil.mekeString(pDat,off,str_len);off+=str_len;}
 				}
 
 				// Succeeded
-				f = true;
+				success = true;
 			}
 			finally
 			{
-				if (!f) _c = null;
+				if (!success) _c = null;
 			}
 
 			return _c;
@@ -75,8 +75,8 @@ namespace PrilaLio
 		public static PelderixProtocolBase
 		gameConnect_get_all_custom_parts_master_Response( byte[] pDat, int off, int size )
 		{
-			bool f					= false;
-			int rc;
+			bool success					= false;
+			int str_len;
 			get_all_custom_parts_master_R _c = null;
 
 			try
@@ -89,8 +89,8 @@ namespace PrilaLio
 				for ( int i = 0; i < _c.cp_master_num; i++ )
 				{
 					_c.mst_list[i].custom_parts_mst_id = GameConnectUtil.d_byte2int(pDat,off,size);off+=4;
-					rc = GameConnectUtil.d_byte2int(pDat,off,size);off+=4; if (rc>0){_c.mst_list[i].name = GameConnectUtil.mekeString(pDat,off,rc);off+=rc;}
-					rc = GameConnectUtil.d_byte2int(pDat,off,size);off+=4; if (rc>0){_c.mst_list[i].comment = GameConnectUtil.mekeString(pDat,off,rc);off+=rc;}
+					str_len = GameConnectUtil.d_byte2int(pDat,off,size);off+=4; if (str_len>0){_c.mst_list[i].name = GameConnectUtil.mekeString(pDat,off,str_len);off+=str_len;}
+					str_len = GameConnectUtil.d_byte2int(pDat,off,size);off+=4; if (str_len>0){_c.mst_list[i].comment = GameConnectUtil.mekeString(pDat,off,str_len);off+=str_len;}
 					_c.mst_list[i].cp_rank = GameConnectUtil.d_byte2int(pDat,off,size);off+=4;
 					_c.mst_list[i].price = GameConnectUtil.d_byte2int(pDat,off,size);off+=4;
 					_c.mst_list[i].material_num = GameConnectUtil.d_byte2byte(pDat,off,size);off+=1;
@@ -133,8 +133,8 @@ namespace PrilaLio
 						}
 					}
 					_c.mst_list[i].equip_size = GameConnectUtil.d_byte2byte(pDat,off,size);off+=1;
-					rc = GameConnectUtil.d_byte2int(pDat,off,size);off+=4; if (rc>0){_c.mst_list[i].open_date = GameConnectUtil.mekeString(pDat,off,rc);off+=rc;}
-					rc = GameConnectUtil.d_byte2int(pDat,off,size);off+=4; if (rc>0){_c.mst_list[i].close_date = GameConnectUtil.mekeString(pDat,off,rc);off+=rc;}
+					str_len = GameConnectUtil.d_byte2int(pDat,off,size);off+=4; if (str_len>0){_c.mst_list[i].open_date = GameConnectUtil.mekeString(pDat,off,str_len);off+=str_len;}
+					str_len = GameConnectUtil.d_byte2int(pDat,off,size);off+=4; if (str_len>0){_c.mst_list[i].close_date = GameConnectUtil.mekeString(pDat,off,str_len);off+=str_len;}
 					_c.mst_list[i].develop_sec = GameConnectUtil.d_byte2int(pDat,off,size);off+=4;
 					_c.mst_list[i].target_rarity_num = GameConnectUtil.d_byte2byte(pDat,off,size);off+=1;
 					_c.mst_list[i].make_target_rarity_array( _c.mst_list[i].target_rarity_num );
@@ -166,24 +166,24 @@ namespace PrilaLio
 					{
 						_c.mst_list[i].target_battle_type_array[ii] = GameConnectUtil.d_byte2int(pDat,off,size);off+=4;
 					}
-					rc = GameConnectUtil.d_byte2int(pDat,off,size);off+=4; if (rc>0){_c.mst_list[i].additional_param = GameConnectUtil.mekeString(pDat,off,rc);off+=rc;}
+					str_len = GameConnectUtil.d_byte2int(pDat,off,size);off+=4; if (str_len>0){_c.mst_list[i].additional_param = GameConnectUtil.mekeString(pDat,off,str_len);off+=str_len;}
 				}
 				_c.cp_rank_master_num = GameConnectUtil.d_byte2short(pDat,off,size);off+=2;
 				_c.make_cp_rank_mst_list( _c.cp_rank_master_num );
 				for ( int i = 0; i < _c.cp_rank_master_num; i++ )
 				{
 					_c.cp_rank_mst_list[i].cp_rank = GameConnectUtil.d_byte2int(pDat,off,size);off+=4;
-					rc = GameConnectUtil.d_byte2int(pDat,off,size);off+=4; if (rc>0){_c.cp_rank_mst_list[i].name = GameConnectUtil.mekeString(pDat,off,rc);off+=rc;}
+					str_len = GameConnectUtil.d_byte2int(pDat,off,size);off+=4; if (str_len>0){_c.cp_rank_mst_list[i].name = GameConnectUtil.mekeString(pDat,off,str_len);off+=str_len;}
 					_c.cp_rank_mst_list[i].use_hc = GameConnectUtil.d_byte2int(pDat,off,size);off+=4;
-					rc = GameConnectUtil.d_byte2int(pDat,off,size);off+=4; if (rc>0){_c.cp_rank_mst_list[i].additional_param = GameConnectUtil.mekeString(pDat,off,rc);off+=rc;}
+					str_len = GameConnectUtil.d_byte2int(pDat,off,size);off+=4; if (str_len>0){_c.cp_rank_mst_list[i].additional_param = GameConnectUtil.mekeString(pDat,off,str_len);off+=str_len;}
 				}
 
 				// Succeeded
-				f = true;
+				success = true;
 			}
 			finally
 			{
-				if (!f) _c = null;
+				if (!success) _c = null;
 			}
 
 			return _c;
@@ -204,8 +204,8 @@ namespace PrilaLio
 		public static PelderixProtocolBase
 		gameConnect_get_all_mission_master_Response( byte[] pDat, int off, int size )
 		{
-			bool f					= false;
-			int rc;
+			bool success					= false;
+			int str_len;
 			get_all_mission_master_R _c = null;
 
 			try
@@ -221,12 +221,12 @@ namespace PrilaLio
 					_c.mission_mst_list[i].mission_type = GameConnectUtil.d_byte2byte(pDat,off,size);off+=1;
 					_c.mission_mst_list[i].work = GameConnectUtil.d_byte2int(pDat,off,size);off+=4;
 					_c.mission_mst_list[i].area_id = GameConnectUtil.d_byte2int(pDat,off,size);off+=4;
-					rc = GameConnectUtil.d_byte2int(pDat,off,size);off+=4; if (rc>0){_c.mission_mst_list[i].name = GameConnectUtil.mekeString(pDat,off,rc);off+=rc;}
+					str_len = GameConnectUtil.d_byte2int(pDat,off,size);off+=4; if (str_len>0){_c.mission_mst_list[i].name = GameConnectUtil.mekeString(pDat,off,str_len);off+=str_len;}
 					_c.mission_mst_list[i].quest_en = GameConnectUtil.d_byte2int(pDat,off,size);off+=4;
 					_c.mission_mst_list[i].mission_level = GameConnectUtil.d_byte2int(pDat,off,size);off+=4;
 					_c.mission_mst_list[i].time_limit = GameConnectUtil.d_byte2int(pDat,off,size);off+=4;
-					rc = GameConnectUtil.d_byte2int(pDat,off,size);off+=4; if (rc>0){_c.mission_mst_list[i].start_date = GameConnectUtil.mekeString(pDat,off,rc);off+=rc;}
-					rc = GameConnectUtil.d_byte2int(pDat,off,size);off+=4; if (rc>0){_c.mission_mst_list[i].end_date = GameConnectUtil.mekeString(pDat,off,rc);off+=rc;}
+					str_len = GameConnectUtil.d_byte2int(pDat,off,size);off+=4; if (str_len>0){_c.mission_mst_list[i].start_date = GameConnectUtil.mekeString(pDat,off,str_len);off+=str_len;}
+					str_len = GameConnectUtil.d_byte2int(pDat,off,size);off+=4; if (str_len>0){_c.mission_mst_list[i].end_date = GameConnectUtil.mekeString(pDat,off,str_len);off+=str_len;}
 					_c.mission_mst_list[i].map = GameConnectUtil.d_byte2int(pDat,off,size);off+=4;
 					_c.mission_mst_list[i].floor = GameConnectUtil.d_byte2byte(pDat,off,size);off+=1;
 					_c.mission_mst_list[i].clear_type = GameConnectUtil.d_byte2int(pDat,off,size);off+=4;
@@ -256,7 +256,7 @@ namespace PrilaLio
 					_c.mission_mst_list[i].make_clear_reward_data( _c.mission_mst_list[i].clear_reward_num );
 					for ( int ii = 0; ii < _c.mission_mst_list[i].clear_reward_num; ii++ )
 					{
-						rc = GameConnectUtil.d_byte2int(pDat,off,size);off+=4; if (rc>0){_c.mission_mst_list[i].clear_reward_data[ii].reward_id = GameConnectUtil.mekeString(pDat,off,rc);off+=rc;}
+						str_len = GameConnectUtil.d_byte2int(pDat,off,size);off+=4; if (str_len>0){_c.mission_mst_list[i].clear_reward_data[ii].reward_id = GameConnectUtil.mekeString(pDat,off,str_len);off+=str_len;}
 						_c.mission_mst_list[i].clear_reward_data[ii].common_type = GameConnectUtil.d_byte2byte(pDat,off,size);off+=1;
 						_c.mission_mst_list[i].clear_reward_data[ii].common_mst_id = GameConnectUtil.d_byte2int(pDat,off,size);off+=4;
 						_c.mission_mst_list[i].clear_reward_data[ii].num = GameConnectUtil.d_byte2int(pDat,off,size);off+=4;
@@ -271,7 +271,7 @@ namespace PrilaLio
 					_c.mission_mst_list[i].make_lucky_reward_data( _c.mission_mst_list[i].lucky_reward_num );
 					for ( int ii = 0; ii < _c.mission_mst_list[i].lucky_reward_num; ii++ )
 					{
-						rc = GameConnectUtil.d_byte2int(pDat,off,size);off+=4; if (rc>0){_c.mission_mst_list[i].lucky_reward_data[ii].reward_id = GameConnectUtil.mekeString(pDat,off,rc);off+=rc;}
+						str_len = GameConnectUtil.d_byte2int(pDat,off,size);off+=4; if (str_len>0){_c.mission_mst_list[i].lucky_reward_data[ii].reward_id = GameConnectUtil.mekeString(pDat,off,str_len);off+=str_len;}
 						_c.mission_mst_list[i].lucky_reward_data[ii].common_type = GameConnectUtil.d_byte2byte(pDat,off,size);off+=1;
 						_c.mission_mst_list[i].lucky_reward_data[ii].common_mst_id = GameConnectUtil.d_byte2int(pDat,off,size);off+=4;
 						_c.mission_mst_list[i].lucky_reward_data[ii].num = GameConnectUtil.d_byte2int(pDat,off,size);off+=4;
@@ -291,7 +291,7 @@ namespace PrilaLio
 					_c.mission_mst_list[i].make_sp_reward_data( _c.mission_mst_list[i].sp_reward_num );
 					for ( int ii = 0; ii < _c.mission_mst_list[i].sp_reward_num; ii++ )
 					{
-						rc = GameConnectUtil.d_byte2int(pDat,off,size);off+=4; if (rc>0){_c.mission_mst_list[i].sp_reward_data[ii].reward_id = GameConnectUtil.mekeString(pDat,off,rc);off+=rc;}
+						str_len = GameConnectUtil.d_byte2int(pDat,off,size);off+=4; if (str_len>0){_c.mission_mst_list[i].sp_reward_data[ii].reward_id = GameConnectUtil.mekeString(pDat,off,str_len);off+=str_len;}
 						_c.mission_mst_list[i].sp_reward_data[ii].common_type = GameConnectUtil.d_byte2byte(pDat,off,size);off+=1;
 						_c.mission_mst_list[i].sp_reward_data[ii].common_mst_id = GameConnectUtil.d_byte2int(pDat,off,size);off+=4;
 						_c.mission_mst_list[i].sp_reward_data[ii].num = GameConnectUtil.d_byte2int(pDat,off,size);off+=4;
@@ -306,7 +306,7 @@ namespace PrilaLio
 					_c.mission_mst_list[i].make_first_clear_reward_data( _c.mission_mst_list[i].first_clear_reward_num );
 					for ( int ii = 0; ii < _c.mission_mst_list[i].first_clear_reward_num; ii++ )
 					{
-						rc = GameConnectUtil.d_byte2int(pDat,off,size);off+=4; if (rc>0){_c.mission_mst_list[i].first_clear_reward_data[ii].reward_id = GameConnectUtil.mekeString(pDat,off,rc);off+=rc;}
+						str_len = GameConnectUtil.d_byte2int(pDat,off,size);off+=4; if (str_len>0){_c.mission_mst_list[i].first_clear_reward_data[ii].reward_id = GameConnectUtil.mekeString(pDat,off,str_len);off+=str_len;}
 						_c.mission_mst_list[i].first_clear_reward_data[ii].common_type = GameConnectUtil.d_byte2byte(pDat,off,size);off+=1;
 						_c.mission_mst_list[i].first_clear_reward_data[ii].common_mst_id = GameConnectUtil.d_byte2int(pDat,off,size);off+=4;
 						_c.mission_mst_list[i].first_clear_reward_data[ii].num = GameConnectUtil.d_byte2int(pDat,off,size);off+=4;
@@ -321,7 +321,7 @@ namespace PrilaLio
 					_c.mission_mst_list[i].make_complete_reward_data( _c.mission_mst_list[i].complete_reward_num );
 					for ( int ii = 0; ii < _c.mission_mst_list[i].complete_reward_num; ii++ )
 					{
-						rc = GameConnectUtil.d_byte2int(pDat,off,size);off+=4; if (rc>0){_c.mission_mst_list[i].complete_reward_data[ii].reward_id = GameConnectUtil.mekeString(pDat,off,rc);off+=rc;}
+						str_len = GameConnectUtil.d_byte2int(pDat,off,size);off+=4; if (str_len>0){_c.mission_mst_list[i].complete_reward_data[ii].reward_id = GameConnectUtil.mekeString(pDat,off,str_len);off+=str_len;}
 						_c.mission_mst_list[i].complete_reward_data[ii].common_type = GameConnectUtil.d_byte2byte(pDat,off,size);off+=1;
 						_c.mission_mst_list[i].complete_reward_data[ii].common_mst_id = GameConnectUtil.d_byte2int(pDat,off,size);off+=4;
 						_c.mission_mst_list[i].complete_reward_data[ii].num = GameConnectUtil.d_byte2int(pDat,off,size);off+=4;
@@ -333,14 +333,14 @@ namespace PrilaLio
 					_c.mission_mst_list[i].clear_get_exp = GameConnectUtil.d_byte2int(pDat,off,size);off+=4;
 					_c.mission_mst_list[i].release_mission_id = GameConnectUtil.d_byte2int(pDat,off,size);off+=4;
 					_c.mission_mst_list[i].multiplay_flag = GameConnectUtil.d_byte2byte(pDat,off,size);off+=1;
-					rc = GameConnectUtil.d_byte2int(pDat,off,size);off+=4; if (rc>0){_c.mission_mst_list[i].additional_param = GameConnectUtil.mekeString(pDat,off,rc);off+=rc;}
+					str_len = GameConnectUtil.d_byte2int(pDat,off,size);off+=4; if (str_len>0){_c.mission_mst_list[i].additional_param = GameConnectUtil.mekeString(pDat,off,str_len);off+=str_len;}
 				}
 				_c.area_num = GameConnectUtil.d_byte2short(pDat,off,size);off+=2;
 				_c.make_area_mst_list( _c.area_num );
 				for ( int i = 0; i < _c.area_num; i++ )
 				{
 					_c.area_mst_list[i].area_id = GameConnectUtil.d_byte2int(pDat,off,size);off+=4;
-					rc = GameConnectUtil.d_byte2int(pDat,off,size);off+=4; if (rc>0){_c.area_mst_list[i].name = GameConnectUtil.mekeString(pDat,off,rc);off+=rc;}
+					str_len = GameConnectUtil.d_byte2int(pDat,off,size);off+=4; if (str_len>0){_c.area_mst_list[i].name = GameConnectUtil.mekeString(pDat,off,str_len);off+=str_len;}
 					_c.area_mst_list[i].wv_link_flag = GameConnectUtil.d_byte2byte(pDat,off,size);off+=1;
 				}
 				_c.story_num = GameConnectUtil.d_byte2short(pDat,off,size);off+=2;
@@ -349,8 +349,8 @@ namespace PrilaLio
 				{
 					_c.story_mst_list[i].area_id = GameConnectUtil.d_byte2int(pDat,off,size);off+=4;
 					_c.story_mst_list[i].story_id = GameConnectUtil.d_byte2int(pDat,off,size);off+=4;
-					rc = GameConnectUtil.d_byte2int(pDat,off,size);off+=4; if (rc>0){_c.story_mst_list[i].outline = GameConnectUtil.mekeString(pDat,off,rc);off+=rc;}
-					rc = GameConnectUtil.d_byte2int(pDat,off,size);off+=4; if (rc>0){_c.story_mst_list[i].name = GameConnectUtil.mekeString(pDat,off,rc);off+=rc;}
+					str_len = GameConnectUtil.d_byte2int(pDat,off,size);off+=4; if (str_len>0){_c.story_mst_list[i].outline = GameConnectUtil.mekeString(pDat,off,str_len);off+=str_len;}
+					str_len = GameConnectUtil.d_byte2int(pDat,off,size);off+=4; if (str_len>0){_c.story_mst_list[i].name = GameConnectUtil.mekeString(pDat,off,str_len);off+=str_len;}
 				}
 				_c.mission_multi_num = GameConnectUtil.d_byte2short(pDat,off,size);off+=2;
 				_c.make_mission_multi_mst_list( _c.mission_multi_num );
@@ -361,11 +361,11 @@ namespace PrilaLio
 				}
 
 				// Succeeded
-				f = true;
+				success = true;
 			}
 			finally
 			{
-				if (!f) _c = null;
+				if (!success) _c = null;
 			}
 
 			return _c;

@@ -194,98 +194,98 @@ namespace PrilaLio
 		public static int gameConnect_mission_multiplay_end_Request(byte[] pDat, int off, int size, GameConnect.PelderixProtocolBase _c)
 		{
 			// The cast throws if the caller passes a message of another type.
-			mission_multiplay_end_Q _d = (mission_multiplay_end_Q)_c;
+			mission_multiplay_end_Q c = (mission_multiplay_end_Q)_c;
 			
-			off += GameConnectUtil.e_int2byte(pDat, off, size, _d.user_id);
-			off += GameConnectUtil.e_string2byte(pDat, off, size, _d.ticket_id);
-			off += GameConnectUtil.e_int2byte(pDat, off, size, _d.mission_id);
-			off += GameConnectUtil.e_string2byte(pDat, off, size, _d.multiplay_room_id);
-			off += GameConnectUtil.e_byte2byte(pDat, off, size, _d.user_type);
-			off += GameConnectUtil.e_byte2byte(pDat, off, size, _d.clear);
-			off += GameConnectUtil.e_string2byte(pDat, off, size, _d.check_sum);
-			off += GameConnectUtil.e_short2byte(pDat, off, size, _d.time);
-			off += GameConnectUtil.e_short2byte(pDat, off, size, _d.break_num);
-			off += GameConnectUtil.e_short2byte(pDat, off, size, _d.break_time);
-			off += GameConnectUtil.e_int2byte(pDat, off, size, _d.damage);
-			off += GameConnectUtil.e_int2byte(pDat, off, size, _d.damage_num);
+			off += GameConnectUtil.e_int2byte(pDat, off, size, c.user_id);
+			off += GameConnectUtil.e_string2byte(pDat, off, size, c.ticket_id);
+			off += GameConnectUtil.e_int2byte(pDat, off, size, c.mission_id);
+			off += GameConnectUtil.e_string2byte(pDat, off, size, c.multiplay_room_id);
+			off += GameConnectUtil.e_byte2byte(pDat, off, size, c.user_type);
+			off += GameConnectUtil.e_byte2byte(pDat, off, size, c.clear);
+			off += GameConnectUtil.e_string2byte(pDat, off, size, c.check_sum);
+			off += GameConnectUtil.e_short2byte(pDat, off, size, c.time);
+			off += GameConnectUtil.e_short2byte(pDat, off, size, c.break_num);
+			off += GameConnectUtil.e_short2byte(pDat, off, size, c.break_time);
+			off += GameConnectUtil.e_int2byte(pDat, off, size, c.damage);
+			off += GameConnectUtil.e_int2byte(pDat, off, size, c.damage_num);
 			// Counts are written as a single byte, so only the low 8 bits go on the wire. The loop
 			// still writes container_num entries, so the array must hold at least that many.
-			off += GameConnectUtil.e_byte2byte(pDat, off, size, _d.container_num);
-			for(int i0 = 0; i0 < _d.container_num; ++i0)
+			off += GameConnectUtil.e_byte2byte(pDat, off, size, c.container_num);
+			for(int i0 = 0; i0 < c.container_num; ++i0)
 			{
-				off += GameConnectUtil.e_int2byte(pDat, off, size, _d.container_index[i0]);
+				off += GameConnectUtil.e_int2byte(pDat, off, size, c.container_index[i0]);
 			}
-			off += GameConnectUtil.e_byte2byte(pDat, off, size, _d.destroy_num);
-			for(int i0 = 0; i0 < _d.destroy_num; ++i0)
+			off += GameConnectUtil.e_byte2byte(pDat, off, size, c.destroy_num);
+			for(int i0 = 0; i0 < c.destroy_num; ++i0)
 			{
-				off += GameConnectUtil.e_int2byte(pDat, off, size, _d.destroy_ids[i0]);
+				off += GameConnectUtil.e_int2byte(pDat, off, size, c.destroy_ids[i0]);
 			}
 			// hp_list is always written as three ints, one per unit, whatever the unit count.
 			for(int i0 = 0; i0 < 3; ++i0)
 			{
-				off += GameConnectUtil.e_int2byte(pDat, off, size, _d.hp_list[i0]);
+				off += GameConnectUtil.e_int2byte(pDat, off, size, c.hp_list[i0]);
 			}
-			off += GameConnectUtil.e_short2byte(pDat, off, size, _d.time_left);
-			off += GameConnectUtil.e_short2byte(pDat, off, size, _d.ally_crushing_num);
-			off += GameConnectUtil.e_short2byte(pDat, off, size, _d.sp_skill_use_num);
-			off += GameConnectUtil.e_short2byte(pDat, off, size, _d.sp_skill_destroy_num);
-			off += GameConnectUtil.e_int2byte(pDat, off, size, _d.team_total_damage);
-			off += GameConnectUtil.e_int2byte(pDat, off, size, _d.team_total_damage_num);
+			off += GameConnectUtil.e_short2byte(pDat, off, size, c.time_left);
+			off += GameConnectUtil.e_short2byte(pDat, off, size, c.ally_crushing_num);
+			off += GameConnectUtil.e_short2byte(pDat, off, size, c.sp_skill_use_num);
+			off += GameConnectUtil.e_short2byte(pDat, off, size, c.sp_skill_destroy_num);
+			off += GameConnectUtil.e_int2byte(pDat, off, size, c.team_total_damage);
+			off += GameConnectUtil.e_int2byte(pDat, off, size, c.team_total_damage_num);
 			for(int i0 = 0; i0 < 3; ++i0)
 			{
-				off += GameConnectUtil.e_int2byte(pDat, off, size, _d.unit_damage[i0]);
+				off += GameConnectUtil.e_int2byte(pDat, off, size, c.unit_damage[i0]);
 			}
 			for(int i0 = 0; i0 < 3; ++i0)
 			{
-				off += GameConnectUtil.e_int2byte(pDat, off, size, _d.unit_damage_num[i0]);
+				off += GameConnectUtil.e_int2byte(pDat, off, size, c.unit_damage_num[i0]);
 			}
 			// The count is one byte, but each type is written here as a 4-byte int, while the
 			// start reply reads types as single bytes.
-			off += GameConnectUtil.e_byte2byte(pDat, off, size, _d.get_reward_container_num);
-			for(int i0 = 0; i0 < _d.get_reward_container_num; ++i0)
+			off += GameConnectUtil.e_byte2byte(pDat, off, size, c.get_reward_container_num);
+			for(int i0 = 0; i0 < c.get_reward_container_num; ++i0)
 			{
-				off += GameConnectUtil.e_int2byte(pDat, off, size, _d.get_reward_container_type_array[i0]);
+				off += GameConnectUtil.e_int2byte(pDat, off, size, c.get_reward_container_type_array[i0]);
 			}
 			// This total is an int. The per-unit figures that follow are three shorts.
-			off += GameConnectUtil.e_int2byte(pDat, off, size, _d.use_hp_potion_num);
+			off += GameConnectUtil.e_int2byte(pDat, off, size, c.use_hp_potion_num);
 			for(int i0 = 0; i0 < 3; ++i0)
 			{
-				off += GameConnectUtil.e_short2byte(pDat, off, size, _d.use_hp_potion_unit_array[i0]);
+				off += GameConnectUtil.e_short2byte(pDat, off, size, c.use_hp_potion_unit_array[i0]);
 			}
 			// Unlike the other counts in this message, this one is written as a short.
-			off += GameConnectUtil.e_short2byte(pDat, off, size, _d.destroy_rare_enemy_num);
-			for(int i0 = 0; i0 < _d.destroy_rare_enemy_num; ++i0)
+			off += GameConnectUtil.e_short2byte(pDat, off, size, c.destroy_rare_enemy_num);
+			for(int i0 = 0; i0 < c.destroy_rare_enemy_num; ++i0)
 			{
-				off += GameConnectUtil.e_int2byte(pDat, off, size, _d.destroy_rare_enemy_ids[i0]);
+				off += GameConnectUtil.e_int2byte(pDat, off, size, c.destroy_rare_enemy_ids[i0]);
 			}
-			off += GameConnectUtil.e_byte2byte(pDat, off, size, _d.break_hp_gauge_num);
-			off += GameConnectUtil.e_byte2byte(pDat, off, size, _d.hp_gauge_max);
+			off += GameConnectUtil.e_byte2byte(pDat, off, size, c.break_hp_gauge_num);
+			off += GameConnectUtil.e_byte2byte(pDat, off, size, c.hp_gauge_max);
 			// This one count drives two lists: all user ids first, then all battle seconds in the
 			// same order. Both arrays need at least this many entries.
-			off += GameConnectUtil.e_byte2byte(pDat, off, size, _d.disconnect_user_num);
-			for(int i0 = 0; i0 < _d.disconnect_user_num; ++i0)
+			off += GameConnectUtil.e_byte2byte(pDat, off, size, c.disconnect_user_num);
+			for(int i0 = 0; i0 < c.disconnect_user_num; ++i0)
 			{
-				off += GameConnectUtil.e_int2byte(pDat, off, size, _d.disconnect_user_ids[i0]);
+				off += GameConnectUtil.e_int2byte(pDat, off, size, c.disconnect_user_ids[i0]);
 			}
-			for(int i0 = 0; i0 < _d.disconnect_user_num; ++i0)
+			for(int i0 = 0; i0 < c.disconnect_user_num; ++i0)
 			{
-				off += GameConnectUtil.e_int2byte(pDat, off, size, _d.disconnect_battle_sec[i0]);
+				off += GameConnectUtil.e_int2byte(pDat, off, size, c.disconnect_battle_sec[i0]);
 			}
-			off += GameConnectUtil.e_int2byte(pDat, off, size, _d.total_packet);
-			off += GameConnectUtil.e_byte2byte(pDat, off, size, _d.burst_finish_flag);
+			off += GameConnectUtil.e_int2byte(pDat, off, size, c.total_packet);
+			off += GameConnectUtil.e_byte2byte(pDat, off, size, c.burst_finish_flag);
 			for(int i0 = 0; i0 < 3; ++i0)
 			{
-				off += GameConnectUtil.e_short2byte(pDat, off, size, _d.break_num_array[i0]);
+				off += GameConnectUtil.e_short2byte(pDat, off, size, c.break_num_array[i0]);
 			}
-			off += GameConnectUtil.e_int2byte(pDat, off, size, _d.time_decimal);
+			off += GameConnectUtil.e_int2byte(pDat, off, size, c.time_decimal);
 			for(int i0 = 0; i0 < 3; ++i0)
 			{
-				off += GameConnectUtil.e_int2byte(pDat, off, size, _d.target_hp_damage[i0]);
+				off += GameConnectUtil.e_int2byte(pDat, off, size, c.target_hp_damage[i0]);
 			}
 
 			// Clearing the locals has no effect on the caller, whose reference to the message is
 			// unchanged.
-			_d = null;
+			c = null;
 			_c = null;
 			return off;
 		}
@@ -688,13 +688,13 @@ namespace PrilaLio
 		/// </summary>
 		public static int gameConnect_use_quest_en_potion_Request(byte[] pDat, int off, int size, GameConnect.PelderixProtocolBase _c)
 		{
-			use_quest_en_potion_Q _d = (use_quest_en_potion_Q)_c;
+			use_quest_en_potion_Q c = (use_quest_en_potion_Q)_c;
 			
-			off += GameConnectUtil.e_int2byte(pDat, off, size, _d.user_id);
-			off += GameConnectUtil.e_string2byte(pDat, off, size, _d.ticket_id);
-			off += GameConnectUtil.e_int2byte(pDat, off, size, _d.item_mst_id);
+			off += GameConnectUtil.e_int2byte(pDat, off, size, c.user_id);
+			off += GameConnectUtil.e_string2byte(pDat, off, size, c.ticket_id);
+			off += GameConnectUtil.e_int2byte(pDat, off, size, c.item_mst_id);
 
-			_d = null;
+			c = null;
 			_c = null;
 			return off;
 		}
@@ -743,14 +743,14 @@ namespace PrilaLio
 		/// </summary>
 		public static int gameConnect_ms_hp_potion_Request(byte[] pDat, int off, int size, GameConnect.PelderixProtocolBase _c)
 		{
-			ms_hp_potion_Q _d = (ms_hp_potion_Q)_c;
+			ms_hp_potion_Q c = (ms_hp_potion_Q)_c;
 			
-			off += GameConnectUtil.e_int2byte(pDat, off, size, _d.user_id);
-			off += GameConnectUtil.e_string2byte(pDat, off, size, _d.ticket_id);
-			off += GameConnectUtil.e_string2byte(pDat, off, size, _d.user_ms_id);
-			off += GameConnectUtil.e_int2byte(pDat, off, size, _d.item_mst_id);
+			off += GameConnectUtil.e_int2byte(pDat, off, size, c.user_id);
+			off += GameConnectUtil.e_string2byte(pDat, off, size, c.ticket_id);
+			off += GameConnectUtil.e_string2byte(pDat, off, size, c.user_ms_id);
+			off += GameConnectUtil.e_int2byte(pDat, off, size, c.item_mst_id);
 
-			_d = null;
+			c = null;
 			_c = null;
 			return off;
 		}
