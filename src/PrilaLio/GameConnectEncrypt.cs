@@ -6,20 +6,20 @@ namespace PrilaLio
 	{
 		public GameConnectEncrypt(string key, string iv)
 		{
-			_tdes = null;
+			_blowFish = null;
 			if( key != null )
 			{
-				_tdes = BlowFishCS.BlowFish.Create(key);
-				_tdes.setVector(iv);
+				_blowFish = BlowFishCS.BlowFish.Create(key);
+				_blowFish.setVector(iv);
 			}
 		}	
 
 		public byte[] encode( byte[] b, int off, int len)
 		{
 			byte[] a = null;
-			if( _tdes != null)
+			if( _blowFish != null)
 			{
-				a = _tdes.Encrypt_CBC_Random( bufCopy( b,off,len) );				
+				a = _blowFish.Encrypt_CBC_Random( bufCopy( b,off,len) );				
 			}
 			else
 			{
@@ -30,9 +30,9 @@ namespace PrilaLio
 		public byte[] decode( byte[] b, int off, int len)
 		{
 			byte[] a = null;
-			if( _tdes != null)
+			if( _blowFish != null)
 			{
-				a = _tdes.Decrypt_CBC_Random( bufCopy( b,off,len) );
+				a = _blowFish.Decrypt_CBC_Random( bufCopy( b,off,len) );
 			}
 			else
 			{
@@ -46,6 +46,6 @@ namespace PrilaLio
 			System.Buffer.BlockCopy(b,off,a,0,len);
 			return(a);
 		}
-		private BlowFishCS.BlowFish _tdes;		
+		private BlowFishCS.BlowFish _blowFish;		
 	}
 }

@@ -1,10 +1,7 @@
 using UnityEngine;
-using PrilaLio;
 
 namespace PrilaLio
 {
-	using UnityEngine;
-
 	public partial class GameConnectProt : MonoBehaviour
 	{
 		//-------------------------------------------

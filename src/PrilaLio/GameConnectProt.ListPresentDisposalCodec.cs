@@ -38,7 +38,7 @@ public partial class GameConnectProt : MonoBehaviour
 		// The array is sized from the count read just above, so the loop below only fills elements
 		// that already exist.
 		_c.make_item_array( _c.num ) ;
-		for(int _i = 0 ; _i < (int)_c.num ; _i ++ )
+		for(int _i = 0 ; _i < _c.num ; _i ++ )
 		{
 		{
 		_c.item_array[_i].common_type = GameConnectUtil.d_byte2int(pDat,off,size) ;
@@ -108,7 +108,7 @@ public partial class GameConnectProt : MonoBehaviour
 		_c.make_team_array( _c.num ) ;
 		// With every string empty, a team takes 1 + 31 * 4 = 125 bytes, so two teams plus the
 		// 3-byte header make 253 bytes.
-		for(int _i = 0 ; _i < (int)_c.num ; _i ++ )
+		for(int _i = 0 ; _i < _c.num ; _i ++ )
 		{
 		{
 		_c.team_array[_i].team_index = GameConnectUtil.d_byte2byte(pDat,off,size) ;
@@ -217,7 +217,7 @@ public partial class GameConnectProt : MonoBehaviour
 		_c.num = GameConnectUtil.d_byte2short(pDat,off,size) ;
 		off += 2;
 		_c.make_blueprint_array( _c.num ) ;
-		for(int _i = 0 ; _i < (int)_c.num ; _i ++ )
+		for(int _i = 0 ; _i < _c.num ; _i ++ )
 		{
 		{
 		_c.blueprint_array[_i].blueprint_mst_id = GameConnectUtil.d_byte2int(pDat,off,size) ;
@@ -295,7 +295,7 @@ public partial class GameConnectProt : MonoBehaviour
 		_c.num = GameConnectUtil.d_byte2short(pDat,off,size) ;
 		off += 2;
 		_c.make_mission_save_array( _c.num ) ;
-		for(int _i = 0 ; _i < (int)_c.num ; _i ++ )
+		for(int _i = 0 ; _i < _c.num ; _i ++ )
 		{
 		{
 		_c.mission_save_array[_i].mission_id = GameConnectUtil.d_byte2int(pDat,off,size) ;
@@ -314,7 +314,7 @@ public partial class GameConnectProt : MonoBehaviour
 		// The inner array is sized per mission from the count just read, so each mission can carry
 		// a different number of condition ids.
 		_c.mission_save_array[_i].make_sp_condition_id( _c.mission_save_array[_i].sp_condition_num ) ;
-		for(int _j = 0 ; _j < (int)_c.mission_save_array[_i].sp_condition_num ; _j ++ )
+		for(int _j = 0 ; _j < _c.mission_save_array[_i].sp_condition_num ; _j ++ )
 		{
 		{
 		_c.mission_save_array[_i].sp_condition_id[_j] = GameConnectUtil.d_byte2int(pDat,off,size) ;
@@ -367,7 +367,7 @@ public partial class GameConnectProt : MonoBehaviour
 		_c.make_challenge_data_array( _c.challenge_data_num ) ;
 		// The loop variable _i is reused here in a new scope, and this loop is bounded by
 		// challenge_data_num, not num.
-		for(int _i = 0 ; _i < (int)_c.challenge_data_num ; _i ++ )
+		for(int _i = 0 ; _i < _c.challenge_data_num ; _i ++ )
 		{
 		{
 		// A challenge record takes 4 + 4 + 2 + 2 = 12 bytes.
@@ -392,7 +392,7 @@ public partial class GameConnectProt : MonoBehaviour
 		off += 2;
 		}
 		_c.make_supply_squad_mission_id_array( _c.supply_squad_num ) ;
-		for(int _i = 0 ; _i < (int)_c.supply_squad_num ; _i ++ )
+		for(int _i = 0 ; _i < _c.supply_squad_num ; _i ++ )
 		{
 		{
 		_c.supply_squad_mission_id_array[_i] = GameConnectUtil.d_byte2int(pDat,off,size) ;
@@ -453,7 +453,7 @@ public partial class GameConnectProt : MonoBehaviour
 		_c.num = GameConnectUtil.d_byte2short(pDat,off,size) ;
 		off += 2;
 		_c.make_part_array( _c.num ) ;
-		for(int _i = 0 ; _i < (int)_c.num ; _i ++ )
+		for(int _i = 0 ; _i < _c.num ; _i ++ )
 		{
 		{
 		_c.part_array[_i].part_mst_id = GameConnectUtil.d_byte2int(pDat,off,size) ;
@@ -523,7 +523,7 @@ public partial class GameConnectProt : MonoBehaviour
 		_c.num = GameConnectUtil.d_byte2short(pDat,off,size) ;
 		off += 2;
 		_c.make_custom_parts_array( _c.num ) ;
-		for(int _i = 0 ; _i < (int)_c.num ; _i ++ )
+		for(int _i = 0 ; _i < _c.num ; _i ++ )
 		{
 		{
 		_c.custom_parts_array[_i].custom_parts_mst_id = GameConnectUtil.d_byte2int(pDat,off,size) ;
@@ -586,7 +586,7 @@ public partial class GameConnectProt : MonoBehaviour
 		_c.num = GameConnectUtil.d_byte2short(pDat,off,size) ;
 		off += 2;
 		_c.make_present_data( _c.num ) ;
-		for(int _i = 0 ; _i < (int)_c.num ; _i ++ )
+		for(int _i = 0 ; _i < _c.num ; _i ++ )
 		{
 		{
 		a_size = GameConnectUtil.d_byte2int(pDat,off,size) ;
@@ -701,7 +701,7 @@ public partial class GameConnectProt : MonoBehaviour
 		_c.num = GameConnectUtil.d_byte2short(pDat,off,size) ;
 		off += 2;
 		_c.make_present_data( _c.num ) ;
-		for(int _i = 0 ; _i < (int)_c.num ; _i ++ )
+		for(int _i = 0 ; _i < _c.num ; _i ++ )
 		{
 		{
 		a_size = GameConnectUtil.d_byte2int(pDat,off,size) ;
@@ -817,7 +817,7 @@ public partial class GameConnectProt : MonoBehaviour
 		_c.release_mission_num = GameConnectUtil.d_byte2short(pDat,off,size) ;
 		off += 2;
 		_c.make_release_mission_ids( _c.release_mission_num ) ;
-		for(int _i = 0 ; _i < (int)_c.release_mission_num ; _i ++ )
+		for(int _i = 0 ; _i < _c.release_mission_num ; _i ++ )
 		{
 		{
 		_c.release_mission_ids[_i] = GameConnectUtil.d_byte2int(pDat,off,size) ;

@@ -1,7 +1,4 @@
-using System.Security.Cryptography;
 using UnityEngine;
-
-using PrilaLio;
 
 namespace PrilaLio {
 	public partial class GameConnectProt : MonoBehaviour {

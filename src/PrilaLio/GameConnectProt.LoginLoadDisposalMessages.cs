@@ -1,6 +1,5 @@
 using UnityEngine;
 using GameConnect;
-using PrilaLio;
 
 namespace PrilaLio
 {

@@ -1,4 +1,3 @@
-using System.Security.Cryptography;
 using UnityEngine;
 namespace PrilaLio{public partial class GameConnectProt:MonoBehaviour
 {public static int gameConnect_mission_end_Request(byte[] pDat,int off,int size,GameConnect.PelderixProtocolBase _c)

@@ -1,7 +1,5 @@
 namespace PrilaLio
 {
-	using GameConnect;
-	
 	public partial class GameConnectProt : UnityEngine.MonoBehaviour
 	{
 		/// <summary>
