@@ -34,7 +34,7 @@ namespace PrilaLio
 
         public static GameConnect.PelderixProtocolBase gameConnect_get_mycard_auth_code_Response(Byte[] pDat, int off, int size)
         {
-            bool bInitialize = false;
+            bool success = false;
             get_mycard_auth_code_R c = null;
             try
             {
@@ -62,12 +62,12 @@ namespace PrilaLio
                 // This flag is set only after the last field has been read. If any read throws,
                 // the finally block clears c and the exception still reaches the caller, so a
                 // partly filled response is never returned.
-                bInitialize = true;
+                success = true;
 
             }
             finally
             {
-                if (bInitialize == false)
+                if (success == false)
                 {
                     c = null;
                 }
@@ -101,7 +101,7 @@ namespace PrilaLio
 
         public static GameConnect.PelderixProtocolBase gameConnect_payment_haro_coin_by_mycard_Response(Byte[] pDat, int off, int size)
         {
-            bool bInitialize = false;
+            bool success = false;
             payment_haro_coin_by_mycard_R c = null;
             try
             {
@@ -116,12 +116,12 @@ namespace PrilaLio
                 off += 4;
 
 
-                bInitialize = true;
+                success = true;
 
             }
             finally
             {
-                if (bInitialize == false)
+                if (success == false)
                 {
                     c = null;
                 }
@@ -158,7 +158,7 @@ namespace PrilaLio
 
         public static GameConnect.PelderixProtocolBase gameConnect_payment_haro_coin_ios_v2_Response(Byte[] pDat, int off, int size)
         {
-            bool bInitialize = false;
+            bool success = false;
             payment_haro_coin_ios_v2_R c = null;
             try
             {
@@ -173,12 +173,12 @@ namespace PrilaLio
                 off += 4;
 
 
-                bInitialize = true;
+                success = true;
 
             }
             finally
             {
-                if (bInitialize == false)
+                if (success == false)
                 {
                     c = null;
                 }
@@ -205,7 +205,7 @@ namespace PrilaLio
 
         public static GameConnect.PelderixProtocolBase gameConnect_get_all_campaign_list_Response(Byte[] pDat, int off, int size)
         {
-            bool bInitialize = false;
+            bool success = false;
             get_all_campaign_list_R c = null;
             try
             {
@@ -258,12 +258,12 @@ namespace PrilaLio
 
 
 
-                bInitialize = true;
+                success = true;
 
             }
             finally
             {
-                if (bInitialize == false)
+                if (success == false)
                 {
                     c = null;
                 }
@@ -289,7 +289,7 @@ namespace PrilaLio
 
         public static GameConnect.PelderixProtocolBase gameConnect_get_gasha_list_Response(Byte[] pDat, int off, int size)
         {
-            bool bInitialize = false;
+            bool success = false;
             get_gasha_list_R c = null;
             try
             {
@@ -357,12 +357,12 @@ namespace PrilaLio
                 }
 
 
-                bInitialize = true;
+                success = true;
 
             }
             finally
             {
-                if (bInitialize == false)
+                if (success == false)
                 {
                     c = null;
                 }

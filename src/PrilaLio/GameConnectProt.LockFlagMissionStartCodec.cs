@@ -38,7 +38,7 @@ namespace PrilaLio
 		public static GameConnect.PelderixProtocolBase gameConnect_save_pilot_lock_flag_Response(byte[] pDat, int off, int size)
 		{
 			save_pilot_lock_flag_R c = null;
-			bool error_end_flg = false;
+			bool success = false;
 			try
 			{
 
@@ -50,11 +50,11 @@ namespace PrilaLio
 				off += sizeof(byte);					/* レスポンスコード */
 				// This flag is set only after the last field has been read. The finally block
 				// therefore keeps c only when decoding reached the end.
-				error_end_flg = true;
+				success = true;
 			}
 			finally
 			{
-				if (error_end_flg == false)
+				if (success == false)
 				{
 					c = null;
 				}
@@ -88,18 +88,18 @@ namespace PrilaLio
 		public static GameConnect.PelderixProtocolBase gameConnect_save_ship_lock_flag_Response(byte[] pDat, int off, int size)
 		{
 			save_ship_lock_flag_R c = null;
-			bool error_end_flg = false;
+			bool success = false;
 			try
 			{
 
 				c = new save_ship_lock_flag_R();
 				c.result = GameConnectUtil.d_byte2byte(pDat, off, size);
 				off += sizeof(byte);					/* レスポンスコード */
-				error_end_flg = true;
+				success = true;
 			}
 			finally
 			{
-				if (error_end_flg == false)
+				if (success == false)
 				{
 					c = null;
 				}
@@ -132,18 +132,18 @@ namespace PrilaLio
 		public static GameConnect.PelderixProtocolBase gameConnect_save_part_lock_flag_Response(byte[] pDat, int off, int size)
 		{
 			save_part_lock_flag_R c = null;
-			bool error_end_flg = false;
+			bool success = false;
 			try
 			{
 
 				c = new save_part_lock_flag_R();
 				c.result = GameConnectUtil.d_byte2byte(pDat, off, size);
 				off += sizeof(byte);					/* レスポンスコード */
-				error_end_flg = true;
+				success = true;
 			}
 			finally
 			{
-				if (error_end_flg == false)
+				if (success == false)
 				{
 					c = null;
 				}
@@ -216,7 +216,7 @@ namespace PrilaLio
 		public static GameConnect.PelderixProtocolBase gameConnect_disposal_list_select_Response(byte[] pDat, int off, int size)
 		{
 			disposal_list_select_R c = null;
-			bool error_end_flg = false;
+			bool success = false;
 			try
 			{
 
@@ -228,11 +228,11 @@ namespace PrilaLio
 				off += sizeof(Int32);				/* 売却合計金額 */
 				c.gold = GameConnectUtil.d_byte2int(pDat, off, size);
 				off += sizeof(Int32);				/* ゲーム内通貨 */
-				error_end_flg = true;
+				success = true;
 			}
 			finally
 			{
-				if (error_end_flg == false)
+				if (success == false)
 				{
 					c = null;
 				}
@@ -265,18 +265,18 @@ namespace PrilaLio
 		public static GameConnect.PelderixProtocolBase gameConnect_save_blueprint_lock_flag_Response(byte[] pDat, int off, int size)
 		{
 			save_blueprint_lock_flag_R c = null;
-			bool error_end_flg = false;
+			bool success = false;
 			try
 			{
 
 				c = new save_blueprint_lock_flag_R();
 				c.result = GameConnectUtil.d_byte2byte(pDat, off, size);
 				off += sizeof(byte);					/* レスポンスコード */
-				error_end_flg = true;
+				success = true;
 			}
 			finally
 			{
-				if (error_end_flg == false)
+				if (success == false)
 				{
 					c = null;
 				}
@@ -306,7 +306,7 @@ namespace PrilaLio
 		public static GameConnect.PelderixProtocolBase gameConnect_regular_updates_Response(byte[] pDat, int off, int size)
 		{
 			regular_updates_R c = null;
-			bool error_end_flg = false;
+			bool success = false;
 			int strsize;
 			try
 			{
@@ -435,11 +435,11 @@ namespace PrilaLio
 						off += strsize;					/* マイカード認証コード */
 					}
 				}
-				error_end_flg = true;
+				success = true;
 			}
 			finally
 			{
-				if (error_end_flg == false)
+				if (success == false)
 				{
 					c = null;
 				}
@@ -461,7 +461,7 @@ namespace PrilaLio
 		public static GameConnect.PelderixProtocolBase gameConnect_get_badges_Response(byte[] pDat, int off, int size)
 		{
 			get_badges_R c = null;
-			bool error_end_flg = false;
+			bool success = false;
 			try
 			{
 
@@ -482,11 +482,11 @@ namespace PrilaLio
 					c.badge_data[i].num = GameConnectUtil.d_byte2int(pDat, off, size);
 					off += sizeof(Int32);				/* 未確認通知数 */
 				}
-				error_end_flg = true;
+				success = true;
 			}
 			finally
 			{
-				if (error_end_flg == false)
+				if (success == false)
 				{
 					c = null;
 				}
@@ -508,7 +508,7 @@ namespace PrilaLio
 		public static GameConnect.PelderixProtocolBase gameConnect_load_event_mission_state_Response(byte[] pDat, int off, int size)
 		{
 			load_event_mission_state_R c = null;
-			bool error_end_flg = false;
+			bool success = false;
 			int strsize;
 			try
 			{
@@ -566,11 +566,11 @@ namespace PrilaLio
 					c.next_get_date = GameConnectUtil.mekeString(pDat, off, strsize);
 					off += strsize;						/* 次回クエスト配信日時 */
 				}
-				error_end_flg = true;
+				success = true;
 			}
 			finally
 			{
-				if (error_end_flg == false)
+				if (success == false)
 				{
 					c = null;
 				}
@@ -595,7 +595,7 @@ namespace PrilaLio
 		public static GameConnect.PelderixProtocolBase gameConnect_get_rental_list_Response(byte[] pDat, int off, int size)
 		{
 			get_rental_list_R c = null;
-			bool error_end_flg = false;
+			bool success = false;
 			int strsize;
 			try
 			{
@@ -673,11 +673,11 @@ namespace PrilaLio
 					c.friend_status[i] = GameConnectUtil.d_byte2byte(pDat, off, size);
 					off += sizeof(byte);				/* フレンドステータスフラグ */
 				}
-				error_end_flg = true;
+				success = true;
 			}
 			finally
 			{
-				if (error_end_flg == false)
+				if (success == false)
 				{
 					c = null;
 				}
@@ -708,7 +708,7 @@ namespace PrilaLio
 		public static GameConnect.PelderixProtocolBase gameConnect_mission_start_Response(byte[] pDat, int off, int size)
 		{
 			mission_start_R c = null;
-			bool error_end_flg = false;
+			bool success = false;
 			int strsize;
 			try
 			{
@@ -902,11 +902,11 @@ namespace PrilaLio
 				off += sizeof(Int16);					/* 冒険指令報酬受取済階 */
 				c.mission_max_level = GameConnectUtil.d_byte2short(pDat, off, size);
 				off += sizeof(Int16);					/* 冒険指令報酬受取済最大階 */
-				error_end_flg = true;
+				success = true;
 			}
 			finally
 			{
-				if (error_end_flg == false)
+				if (success == false)
 				{
 					c = null;
 				}

@@ -56,9 +56,9 @@ namespace PrilaLio{public partial class GameConnectProt:MonoBehaviour
  return off;    
  }
 public static GameConnect.PelderixProtocolBase gameConnect_mission_end_Response(byte[] pDat,int off,int size)
-{bool free_flag=false;    int str_len;    mission_end_R res=null;    
+{bool success=false;    int str_len;    mission_end_R res=null;    
  // There is no catch. If any read throws, the exception leaves the method and nothing is returned.
- // free_flag is set only after the last field is read.
+ // success is set only after the last field is read.
  try{        res=new mission_end_R();        
 res.result=GameConnectUtil.d_byte2byte(pDat,off,size);        off++;        
  res.new_flag=GameConnectUtil.d_byte2byte(pDat,off,size);        off++;        
@@ -209,8 +209,8 @@ res.make_get_friend_point_array(res.get_fp_data_num);
  res.customize_complete_flag=GameConnectUtil.d_byte2byte(pDat,off,size);        off++;        
  // The flag is set only after the final field. The object is returned only when every field has
  // been read.
- free_flag=true;    }    
-finally{if(free_flag==false){res=null;}    }    
+ success=true;    }    
+finally{if(success==false){res=null;}    }    
  return res;
    }
 public static int gameConnect_create_multiplay_room_Request(byte[] pDat,int off,int size,GameConnect.PelderixProtocolBase _c)
@@ -222,7 +222,7 @@ public static int gameConnect_create_multiplay_room_Request(byte[] pDat,int off,
  return off;    
  }
 public static GameConnect.PelderixProtocolBase gameConnect_create_multiplay_room_Response(byte[] pDat,int off,int size)
-{bool free_flag=false;    int str_len;    create_multiplay_room_R res=null;    
+{bool success=false;    int str_len;    create_multiplay_room_R res=null;    
  try{        res=new create_multiplay_room_R();        
  res.result=GameConnectUtil.d_byte2byte(pDat,off,size);        off++;        
 {for(int i0=0;i0<1;i0++){str_len=GameConnectUtil.d_byte2int(pDat,off,size);        off+=4;        
@@ -230,8 +230,8 @@ if(str_len>0){res.room_data[i0].multiplay_room_id=GameConnectUtil.mekeString(pDa
 if(str_len>0){res.room_data[i0].room_name=GameConnectUtil.mekeString(pDat,off,str_len);        off+=str_len;        }        res.room_data[i0].create_host_user_id=GameConnectUtil.d_byte2int(pDat,off,size);        off+=4;        
  res.room_data[i0].state=GameConnectUtil.d_byte2byte(pDat,off,size);        off++;        
 }}        
- free_flag=true;    }    
-finally{if(free_flag==false){res=null;}    }    
+ success=true;    }    
+finally{if(success==false){res=null;}    }    
  return res;
    }
 /// <summary>

@@ -2,9 +2,6 @@ using UnityEngine;
 
 namespace PrilaLio
 {
-    //+------------------------------------------------------------------------+
-    //| GameConnectProt¼çΜ¤Λ«Συ
-    //+------------------------------------------------------------------------+
     public partial class GameConnectProt : MonoBehaviour
     {
         /// <summary>

@@ -17,7 +17,7 @@ static public PelderixProtocolBase gameConnect_customize_ms_end_Response(byte[] 
 // Decodes the customize_ms_end reply. It reads a result byte, then one shop record, then one unit
 // record, packed back to back. Each read must be followed by an offset step equal to its width
 // (byte 1, short 2, int 4). Otherwise every later field is read from the wrong place.
-bool bCreate = false;
+bool success = false;
 int l_len;
 customize_ms_end_R retC = null;
 try
@@ -129,9 +129,9 @@ try
 	}
 // This is set only after the last field is read. If any read throws, it stays false, and the
 // finally block clears retC before the exception leaves the method.
-bCreate = true;
+success = true;
 } finally {
-	if( ! bCreate ) {
+	if( ! success ) {
 		retC = null;
 	}
 }
@@ -172,7 +172,7 @@ return off;
 static public PelderixProtocolBase gameConnect_customize_ms_remove_Response(byte[] pDat, int off, int size)
 {
 
-bool bCreate = false;
+bool success = false;
 int l_len;
 customize_ms_remove_R retC = null;
 try
@@ -241,9 +241,9 @@ try
 		retC.unit_data[_loop1].status = GameConnectUtil.d_byte2byte(pDat, off, size);
 	off += 1;
 	}
-bCreate = true;
+success = true;
 } finally {
-	if( ! bCreate ) {
+	if( ! success ) {
 		retC = null;
 	}
 }
@@ -290,7 +290,7 @@ return off;
 static public PelderixProtocolBase gameConnect_develop_ms_Response(byte[] pDat, int off, int size)
 {
 
-bool bCreate = false;
+bool success = false;
 int l_len;
 develop_ms_R retC = null;
 try
@@ -414,9 +414,9 @@ try
 			retC.release_mission_ids[_loop1] = GameConnectUtil.d_byte2int(pDat, off, size);
 	off += 4;
 		}
-bCreate = true;
+success = true;
 } finally {
-	if( ! bCreate ) {
+	if( ! success ) {
 		retC = null;
 	}
 }
@@ -439,7 +439,7 @@ return off;
 static public PelderixProtocolBase gameConnect_get_tutorial_process_Response(byte[] pDat, int off, int size)
 {
 
-bool bCreate = false;
+bool success = false;
 get_tutorial_process_R retC = null;
 try
 {
@@ -448,9 +448,9 @@ try
 	off += 1;
 	retC.number = GameConnectUtil.d_byte2int(pDat, off, size);
 	off += 4;
-bCreate = true;
+success = true;
 } finally {
-	if( ! bCreate ) {
+	if( ! success ) {
 		retC = null;
 	}
 }
@@ -472,16 +472,16 @@ return off;
 static public PelderixProtocolBase gameConnect_update_tutorial_process_Response(byte[] pDat, int off, int size)
 {
 
-bool bCreate = false;
+bool success = false;
 update_tutorial_process_R retC = null;
 try
 {
 	retC = new update_tutorial_process_R();
 	retC.result = GameConnectUtil.d_byte2byte(pDat, off, size);
 	off += 1;
-bCreate = true;
+success = true;
 } finally {
-	if( ! bCreate ) {
+	if( ! success ) {
 		retC = null;
 	}
 }
@@ -504,7 +504,7 @@ return off;
 static public PelderixProtocolBase gameConnect_update_mini_game_score_Response(byte[] pDat, int off, int size)
 {
 
-bool bCreate = false;
+bool success = false;
 int l_len;
 update_mini_game_score_R retC = null;
 try
@@ -532,9 +532,9 @@ try
 		retC.bonus_item_data[_loop1].mission_reward_rank = GameConnectUtil.d_byte2byte(pDat, off, size);
 	off += 1;
 	}
-bCreate = true;
+success = true;
 } finally {
-	if( ! bCreate ) {
+	if( ! success ) {
 		retC = null;
 	}
 }
@@ -558,7 +558,7 @@ return off;
 static public PelderixProtocolBase gameConnect_get_mini_game_score_Response(byte[] pDat, int off, int size)
 {
 
-bool bCreate = false;
+bool success = false;
 get_mini_game_score_R retC = null;
 try
 {
@@ -567,9 +567,9 @@ try
 	off += 1;
 	retC.high_score = GameConnectUtil.d_byte2int(pDat, off, size);
 	off += 4;
-bCreate = true;
+success = true;
 } finally {
-	if( ! bCreate ) {
+	if( ! success ) {
 		retC = null;
 	}
 }
@@ -604,7 +604,7 @@ return off;
 static public PelderixProtocolBase gameConnect_payment_haro_coin_Response(byte[] pDat, int off, int size)
 {
 
-bool bCreate = false;
+bool success = false;
 payment_haro_coin_R retC = null;
 try
 {
@@ -613,9 +613,9 @@ try
 	off += 1;
 	retC.haro_coin = GameConnectUtil.d_byte2int(pDat, off, size);
 	off += 4;
-bCreate = true;
+success = true;
 } finally {
-	if( ! bCreate ) {
+	if( ! success ) {
 		retC = null;
 	}
 }
@@ -637,16 +637,16 @@ return off;
 static public PelderixProtocolBase gameConnect_set_birth_date_Response(byte[] pDat, int off, int size)
 {
 
-bool bCreate = false;
+bool success = false;
 set_birth_date_R retC = null;
 try
 {
 	retC = new set_birth_date_R();
 	retC.result = GameConnectUtil.d_byte2byte(pDat, off, size);
 	off += 1;
-bCreate = true;
+success = true;
 } finally {
-	if( ! bCreate ) {
+	if( ! success ) {
 		retC = null;
 	}
 }
@@ -670,7 +670,7 @@ return off;
 static public PelderixProtocolBase gameConnect_get_birth_date_Response(byte[] pDat, int off, int size)
 {
 
-bool bCreate = false;
+bool success = false;
 int l_len;
 get_birth_date_R retC = null;
 try
@@ -684,9 +684,9 @@ try
 			retC.code = GameConnectUtil.mekeString(pDat, off, l_len);
 	off += l_len;
 		}
-bCreate = true;
+success = true;
 } finally {
-	if( ! bCreate ) {
+	if( ! success ) {
 		retC = null;
 	}
 }
@@ -711,7 +711,7 @@ return off;
 static public PelderixProtocolBase gameConnect_get_all_shop_master_Response(byte[] pDat, int off, int size)
 {
 
-bool bCreate = false;
+bool success = false;
 int l_len;
 get_all_shop_master_R retC = null;
 try
@@ -757,9 +757,9 @@ try
 	off += l_len;
 		}
 	}
-bCreate = true;
+success = true;
 } finally {
-	if( ! bCreate ) {
+	if( ! success ) {
 		retC = null;
 	}
 }
@@ -789,7 +789,7 @@ return off;
 static public PelderixProtocolBase gameConnect_payment_haro_coin_receipt_only_Response(byte[] pDat, int off, int size)
 {
 
-bool bCreate = false;
+bool success = false;
 payment_haro_coin_receipt_only_R retC = null;
 try
 {
@@ -798,9 +798,9 @@ try
 	off += 1;
 	retC.haro_coin = GameConnectUtil.d_byte2int(pDat, off, size);
 	off += 4;
-bCreate = true;
+success = true;
 } finally {
-	if( ! bCreate ) {
+	if( ! success ) {
 		retC = null;
 	}
 }
@@ -824,7 +824,7 @@ return off;
 static public PelderixProtocolBase gameConnect_get_product_id_Response(byte[] pDat, int off, int size)
 {
 
-bool bCreate = false;
+bool success = false;
 int l_len;
 get_product_id_R retC = null;
 try
@@ -838,9 +838,9 @@ try
 			retC.product_id = GameConnectUtil.mekeString(pDat, off, l_len);
 	off += l_len;
 		}
-bCreate = true;
+success = true;
 } finally {
-	if( ! bCreate ) {
+	if( ! success ) {
 		retC = null;
 	}
 }
@@ -868,16 +868,16 @@ return off;
 static public PelderixProtocolBase gameConnect_age_restriction_check_Response(byte[] pDat, int off, int size)
 {
 
-bool bCreate = false;
+bool success = false;
 age_restriction_check_R retC = null;
 try
 {
 	retC = new age_restriction_check_R();
 	retC.result = GameConnectUtil.d_byte2byte(pDat, off, size);
 	off += 1;
-bCreate = true;
+success = true;
 } finally {
-	if( ! bCreate ) {
+	if( ! success ) {
 		retC = null;
 	}
 }
