@@ -32,7 +32,7 @@ namespace PrilaLio
 		
 		public static GameConnect.PelderixProtocolBase gameConnect_get_user_public_Response( byte[] pDat , int off , int size )
 		{
-			bool res = false;
+			bool success = false;
 			int i;
 			int strLen;
 
@@ -94,17 +94,17 @@ namespace PrilaLio
 				_r.user_public_array[ i ].ace_ms_cp_num = GameConnectUtil.d_byte2byte( pDat, off, size );
 				off += 1;
 				_r.user_public_array[ i ].make_ace_ms_equip_cp( _r.user_public_array[ i ].ace_ms_cp_num );
-				int ali;
-				for( ali=0; ali<_r.user_public_array[ i ].ace_ms_cp_num; ali++ ){
-					_r.user_public_array[ i ].ace_ms_equip_cp[ ali ] = GameConnectUtil.d_byte2int( pDat, off, size );
+				int j;
+				for( j=0; j<_r.user_public_array[ i ].ace_ms_cp_num; j++ ){
+					_r.user_public_array[ i ].ace_ms_equip_cp[ j ] = GameConnectUtil.d_byte2int( pDat, off, size );
 					off += 4;
 				}
 			}
-			res = true;
+			success = true;
 			}
 			finally
 			{
-				if (!res) {
+				if (!success) {
 				_r = null;
 				}
 			}
@@ -150,7 +150,7 @@ namespace PrilaLio
 		
 		public static GameConnect.PelderixProtocolBase gameConnect_get_user_public_detail_Response( byte[] pDat , int off , int size )
 		{
-			bool res = false;
+			bool success = false;
 			int strLen;
 
 			get_user_public_detail_R _r = null;
@@ -183,11 +183,11 @@ namespace PrilaLio
 			_r.board_connect_url = GameConnectUtil.mekeString( pDat, off, strLen );
 			off += strLen;
 			}
-			res = true;
+			success = true;
 			}
 			finally
 			{
-				if (!res) {
+				if (!success) {
 				_r = null;
 				}
 			}
@@ -238,7 +238,7 @@ namespace PrilaLio
 		
 		public static GameConnect.PelderixProtocolBase gameConnect_get_friend_list_Response( byte[] pDat , int off , int size )
 		{
-			bool res = false;
+			bool success = false;
 			int i;
 			int strLen;
 
@@ -300,17 +300,17 @@ namespace PrilaLio
 				_r.user_public_array[ i ].ace_ms_cp_num = GameConnectUtil.d_byte2byte( pDat, off, size );
 				off += 1;
 				_r.user_public_array[ i ].make_ace_ms_equip_cp( _r.user_public_array[ i ].ace_ms_cp_num );
-				int ali;
-				for( ali=0; ali<_r.user_public_array[ i ].ace_ms_cp_num; ali++ ){
-					_r.user_public_array[ i ].ace_ms_equip_cp[ ali ] = GameConnectUtil.d_byte2int( pDat, off, size );
+				int j;
+				for( j=0; j<_r.user_public_array[ i ].ace_ms_cp_num; j++ ){
+					_r.user_public_array[ i ].ace_ms_equip_cp[ j ] = GameConnectUtil.d_byte2int( pDat, off, size );
 					off += 4;
 				}
 			}
-			res = true;
+			success = true;
 			}
 			finally
 			{
-				if (!res) {
+				if (!success) {
 				_r = null;
 				}
 			}
@@ -361,7 +361,7 @@ namespace PrilaLio
 		
 		public static GameConnect.PelderixProtocolBase gameConnect_get_friend_receive_list_Response( byte[] pDat , int off , int size )
 		{
-			bool res = false;
+			bool success = false;
 			int i;
 			int strLen;
 
@@ -423,9 +423,9 @@ namespace PrilaLio
 				_r.user_public_array[ i ].ace_ms_cp_num = GameConnectUtil.d_byte2byte( pDat, off, size );
 				off += 1;
 				_r.user_public_array[ i ].make_ace_ms_equip_cp( _r.user_public_array[ i ].ace_ms_cp_num );
-				int ali;
-				for( ali=0; ali<_r.user_public_array[ i ].ace_ms_cp_num; ali++ ){
-					_r.user_public_array[ i ].ace_ms_equip_cp[ ali ] = GameConnectUtil.d_byte2int( pDat, off, size );
+				int j;
+				for( j=0; j<_r.user_public_array[ i ].ace_ms_cp_num; j++ ){
+					_r.user_public_array[ i ].ace_ms_equip_cp[ j ] = GameConnectUtil.d_byte2int( pDat, off, size );
 					off += 4;
 				}
 			}
@@ -438,11 +438,11 @@ namespace PrilaLio
 				off += strLen;
 				}
 			}
-			res = true;
+			success = true;
 			}
 			finally
 			{
-				if (!res) {
+				if (!success) {
 				_r = null;
 				}
 			}
@@ -493,7 +493,7 @@ namespace PrilaLio
 		
 		public static GameConnect.PelderixProtocolBase gameConnect_get_friend_send_list_Response( byte[] pDat , int off , int size )
 		{
-			bool res = false;
+			bool success = false;
 			int i;
 			int strLen;
 
@@ -555,9 +555,9 @@ namespace PrilaLio
 				_r.user_public_array[ i ].ace_ms_cp_num = GameConnectUtil.d_byte2byte( pDat, off, size );
 				off += 1;
 				_r.user_public_array[ i ].make_ace_ms_equip_cp( _r.user_public_array[ i ].ace_ms_cp_num );
-				int ali;
-				for( ali=0; ali<_r.user_public_array[ i ].ace_ms_cp_num; ali++ ){
-					_r.user_public_array[ i ].ace_ms_equip_cp[ ali ] = GameConnectUtil.d_byte2int( pDat, off, size );
+				int j;
+				for( j=0; j<_r.user_public_array[ i ].ace_ms_cp_num; j++ ){
+					_r.user_public_array[ i ].ace_ms_equip_cp[ j ] = GameConnectUtil.d_byte2int( pDat, off, size );
 					off += 4;
 				}
 			}
@@ -570,11 +570,11 @@ namespace PrilaLio
 				off += strLen;
 				}
 			}
-			res = true;
+			success = true;
 			}
 			finally
 			{
-				if (!res) {
+				if (!success) {
 				_r = null;
 				}
 			}
@@ -609,7 +609,7 @@ namespace PrilaLio
 		
 		public static GameConnect.PelderixProtocolBase gameConnect_friend_accept_Response( byte[] pDat , int off , int size )
 		{
-			bool res = false;
+			bool success = false;
 
 			friend_accept_R _r = null;
 
@@ -617,11 +617,11 @@ namespace PrilaLio
 			_r = new friend_accept_R();
 			_r.result = GameConnectUtil.d_byte2byte( pDat, off, size );
 			off += 1;
-			res = true;
+			success = true;
 			}
 			finally
 			{
-				if (!res) {
+				if (!success) {
 				_r = null;
 				}
 			}
@@ -656,7 +656,7 @@ namespace PrilaLio
 		
 		public static GameConnect.PelderixProtocolBase gameConnect_friend_reject_Response( byte[] pDat , int off , int size )
 		{
-			bool res = false;
+			bool success = false;
 
 			friend_reject_R _r = null;
 
@@ -664,11 +664,11 @@ namespace PrilaLio
 			_r = new friend_reject_R();
 			_r.result = GameConnectUtil.d_byte2byte( pDat, off, size );
 			off += 1;
-			res = true;
+			success = true;
 			}
 			finally
 			{
-				if (!res) {
+				if (!success) {
 				_r = null;
 				}
 			}
@@ -705,7 +705,7 @@ namespace PrilaLio
 		
 		public static GameConnect.PelderixProtocolBase gameConnect_friend_offer_Response( byte[] pDat , int off , int size )
 		{
-			bool res = false;
+			bool success = false;
 
 			friend_offer_R _r = null;
 
@@ -713,11 +713,11 @@ namespace PrilaLio
 			_r = new friend_offer_R();
 			_r.result = GameConnectUtil.d_byte2byte( pDat, off, size );
 			off += 1;
-			res = true;
+			success = true;
 			}
 			finally
 			{
-				if (!res) {
+				if (!success) {
 				_r = null;
 				}
 			}
@@ -752,7 +752,7 @@ namespace PrilaLio
 		
 		public static GameConnect.PelderixProtocolBase gameConnect_friend_offer_cancel_Response( byte[] pDat , int off , int size )
 		{
-			bool res = false;
+			bool success = false;
 
 			friend_offer_cancel_R _r = null;
 
@@ -760,11 +760,11 @@ namespace PrilaLio
 			_r = new friend_offer_cancel_R();
 			_r.result = GameConnectUtil.d_byte2byte( pDat, off, size );
 			off += 1;
-			res = true;
+			success = true;
 			}
 			finally
 			{
-				if (!res) {
+				if (!success) {
 				_r = null;
 				}
 			}
@@ -799,7 +799,7 @@ namespace PrilaLio
 		
 		public static GameConnect.PelderixProtocolBase gameConnect_friend_break_Response( byte[] pDat , int off , int size )
 		{
-			bool res = false;
+			bool success = false;
 
 			friend_break_R _r = null;
 
@@ -807,11 +807,11 @@ namespace PrilaLio
 			_r = new friend_break_R();
 			_r.result = GameConnectUtil.d_byte2byte( pDat, off, size );
 			off += 1;
-			res = true;
+			success = true;
 			}
 			finally
 			{
-				if (!res) {
+				if (!success) {
 				_r = null;
 				}
 			}
@@ -863,7 +863,7 @@ namespace PrilaLio
 		
 		public static GameConnect.PelderixProtocolBase gameConnect_search_friend_name_Response( byte[] pDat , int off , int size )
 		{
-			bool res = false;
+			bool success = false;
 			int i;
 			int strLen;
 
@@ -925,17 +925,17 @@ namespace PrilaLio
 				_r.user_public_array[ i ].ace_ms_cp_num = GameConnectUtil.d_byte2byte( pDat, off, size );
 				off += 1;
 				_r.user_public_array[ i ].make_ace_ms_equip_cp( _r.user_public_array[ i ].ace_ms_cp_num );
-				int ali;
-				for( ali=0; ali<_r.user_public_array[ i ].ace_ms_cp_num; ali++ ){
-					_r.user_public_array[ i ].ace_ms_equip_cp[ ali ] = GameConnectUtil.d_byte2int( pDat, off, size );
+				int j;
+				for( j=0; j<_r.user_public_array[ i ].ace_ms_cp_num; j++ ){
+					_r.user_public_array[ i ].ace_ms_equip_cp[ j ] = GameConnectUtil.d_byte2int( pDat, off, size );
 					off += 4;
 				}
 			}
-			res = true;
+			success = true;
 			}
 			finally
 			{
-				if (!res) {
+				if (!success) {
 				_r = null;
 				}
 			}
@@ -987,7 +987,7 @@ namespace PrilaLio
 		
 		public static GameConnect.PelderixProtocolBase gameConnect_search_friend_level_Response( byte[] pDat , int off , int size )
 		{
-			bool res = false;
+			bool success = false;
 			int i;
 			int strLen;
 
@@ -1049,17 +1049,17 @@ namespace PrilaLio
 				_r.user_public_array[ i ].ace_ms_cp_num = GameConnectUtil.d_byte2byte( pDat, off, size );
 				off += 1;
 				_r.user_public_array[ i ].make_ace_ms_equip_cp( _r.user_public_array[ i ].ace_ms_cp_num );
-				int ali;
-				for( ali=0; ali<_r.user_public_array[ i ].ace_ms_cp_num; ali++ ){
-					_r.user_public_array[ i ].ace_ms_equip_cp[ ali ] = GameConnectUtil.d_byte2int( pDat, off, size );
+				int j;
+				for( j=0; j<_r.user_public_array[ i ].ace_ms_cp_num; j++ ){
+					_r.user_public_array[ i ].ace_ms_equip_cp[ j ] = GameConnectUtil.d_byte2int( pDat, off, size );
 					off += 4;
 				}
 			}
-			res = true;
+			success = true;
 			}
 			finally
 			{
-				if (!res) {
+				if (!success) {
 				_r = null;
 				}
 			}

@@ -17,7 +17,7 @@ namespace PrilaLio {
 			// offset.
 			bool isSuccess = false;
 			int strByteSize;
-			GameConnectProt.load_save_data_R _p = null;
+			GameConnectProt.load_save_data_R res = null;
 			
 			
 			// There is no catch, so a read error still propagates to the caller after the finally
@@ -25,12 +25,12 @@ namespace PrilaLio {
 			try {
 				
 				// 構造体実体作成
-				_p = new GameConnectProt.load_save_data_R();
+				res = new GameConnectProt.load_save_data_R();
 				
 				
 				//==============================
 				
-				_p.result = GameConnectUtil.d_byte2byte( pDat, off, size );
+				res.result = GameConnectUtil.d_byte2byte( pDat, off, size );
 				// Every field advances off by its wire width: 1 for a byte, 2 for a short, 4 for
 				// an int. A string takes a 4-byte length plus that many bytes. These steps must
 				// match the reader used on each line, or the following fields are read from the
@@ -42,7 +42,7 @@ namespace PrilaLio {
 				// the object is created.
 				for ( int i=0; i < 1; i++ ) {
 				for ( int j=0; j < 1; j++ ) {
-					_p.save_data[i].player_data[j].user_id = GameConnectUtil.d_byte2int( pDat, off, size );
+					res.save_data[i].player_data[j].user_id = GameConnectUtil.d_byte2int( pDat, off, size );
 					off += 4;
 					
 					// A string is sent as a 4-byte byte count followed by the bytes. A count of
@@ -54,354 +54,354 @@ namespace PrilaLio {
 					// The offset advances past the text only inside this branch, so an empty
 					// string costs exactly 4 bytes on the wire.
 					if ( strByteSize > 0 ) {
-					_p.save_data[i].player_data[j].nickname = GameConnectUtil.mekeString( pDat, off, strByteSize );
+					res.save_data[i].player_data[j].nickname = GameConnectUtil.mekeString( pDat, off, strByteSize );
 					off += strByteSize;
 					}
 					
 					// The fixed part of the player record is 60 bytes. With a 6-byte nickname and
 					// an 8-byte update time, it takes 74 bytes in all.
-					_p.save_data[i].player_data[j].user_level = GameConnectUtil.d_byte2short( pDat, off, size );
+					res.save_data[i].player_data[j].user_level = GameConnectUtil.d_byte2short( pDat, off, size );
 					off += 2;
 					
-					_p.save_data[i].player_data[j].user_level_current_exp = GameConnectUtil.d_byte2int( pDat, off, size );
+					res.save_data[i].player_data[j].user_level_current_exp = GameConnectUtil.d_byte2int( pDat, off, size );
 					off += 4;
 					
-					_p.save_data[i].player_data[j].user_level_next_exp = GameConnectUtil.d_byte2int( pDat, off, size );
+					res.save_data[i].player_data[j].user_level_next_exp = GameConnectUtil.d_byte2int( pDat, off, size );
 					off += 4;
 					
-					_p.save_data[i].player_data[j].user_level_prev_exp = GameConnectUtil.d_byte2int( pDat, off, size );
+					res.save_data[i].player_data[j].user_level_prev_exp = GameConnectUtil.d_byte2int( pDat, off, size );
 					off += 4;
 					
-					_p.save_data[i].player_data[j].quest_en = GameConnectUtil.d_byte2short( pDat, off, size );
+					res.save_data[i].player_data[j].quest_en = GameConnectUtil.d_byte2short( pDat, off, size );
 					off += 2;
 					
 					strByteSize = GameConnectUtil.d_byte2int( pDat, off, size );
 					off += 4;
 					
 					if ( strByteSize > 0 ) {
-					_p.save_data[i].player_data[j].quest_en_update_time = GameConnectUtil.mekeString( pDat, off, strByteSize );
+					res.save_data[i].player_data[j].quest_en_update_time = GameConnectUtil.mekeString( pDat, off, strByteSize );
 					off += strByteSize;
 					}
 					
-					_p.save_data[i].player_data[j].quest_en_max = GameConnectUtil.d_byte2short( pDat, off, size );
+					res.save_data[i].player_data[j].quest_en_max = GameConnectUtil.d_byte2short( pDat, off, size );
 					off += 2;
 					
-					_p.save_data[i].player_data[j].party_cost_max = GameConnectUtil.d_byte2short( pDat, off, size );
+					res.save_data[i].player_data[j].party_cost_max = GameConnectUtil.d_byte2short( pDat, off, size );
 					off += 2;
 					
-					_p.save_data[i].player_data[j].haro_coin = GameConnectUtil.d_byte2int( pDat, off, size );
+					res.save_data[i].player_data[j].haro_coin = GameConnectUtil.d_byte2int( pDat, off, size );
 					off += 4;
 					
-					_p.save_data[i].player_data[j].gold = GameConnectUtil.d_byte2int( pDat, off, size );
+					res.save_data[i].player_data[j].gold = GameConnectUtil.d_byte2int( pDat, off, size );
 					off += 4;
 					
-					_p.save_data[i].player_data[j].friend_point = GameConnectUtil.d_byte2int( pDat, off, size );
+					res.save_data[i].player_data[j].friend_point = GameConnectUtil.d_byte2int( pDat, off, size );
 					off += 4;
 					
-					_p.save_data[i].player_data[j].team_active_no = GameConnectUtil.d_byte2byte( pDat, off, size );
+					res.save_data[i].player_data[j].team_active_no = GameConnectUtil.d_byte2byte( pDat, off, size );
 					off += 1;
 					
-					_p.save_data[i].player_data[j].bg_id = GameConnectUtil.d_byte2int( pDat, off, size );
+					res.save_data[i].player_data[j].bg_id = GameConnectUtil.d_byte2int( pDat, off, size );
 					off += 4;
 					
-					_p.save_data[i].player_data[j].ms_max_num = GameConnectUtil.d_byte2short( pDat, off, size );
+					res.save_data[i].player_data[j].ms_max_num = GameConnectUtil.d_byte2short( pDat, off, size );
 					off += 2;
 					
-					_p.save_data[i].player_data[j].pilot_max_num = GameConnectUtil.d_byte2short( pDat, off, size );
+					res.save_data[i].player_data[j].pilot_max_num = GameConnectUtil.d_byte2short( pDat, off, size );
 					off += 2;
 					
-					_p.save_data[i].player_data[j].ship_max_num = GameConnectUtil.d_byte2short( pDat, off, size );
+					res.save_data[i].player_data[j].ship_max_num = GameConnectUtil.d_byte2short( pDat, off, size );
 					off += 2;
 					
-					_p.save_data[i].player_data[j].part_max_num = GameConnectUtil.d_byte2short( pDat, off, size );
+					res.save_data[i].player_data[j].part_max_num = GameConnectUtil.d_byte2short( pDat, off, size );
 					off += 2;
 					
-					_p.save_data[i].player_data[j].friend_max_num = GameConnectUtil.d_byte2short( pDat, off, size );
+					res.save_data[i].player_data[j].friend_max_num = GameConnectUtil.d_byte2short( pDat, off, size );
 					off += 2;
 					
-					_p.save_data[i].player_data[j].customize_shop_num = GameConnectUtil.d_byte2byte( pDat, off, size );
+					res.save_data[i].player_data[j].customize_shop_num = GameConnectUtil.d_byte2byte( pDat, off, size );
 					off += 1;
 					
 				}
 					// Each list starts with a 2-byte count. The array is sized from that count
 					// before its loop fills it, so the make_ call must stay ahead of the loop. A
 					// count of zero reads no entries and goes straight to the next section.
-					_p.save_data[i].ms_num = GameConnectUtil.d_byte2short( pDat, off, size );
+					res.save_data[i].ms_num = GameConnectUtil.d_byte2short( pDat, off, size );
 					off += 2;
-					_p.save_data[i].make_ms_save_array(_p.save_data[i].ms_num);
-					for ( int s=0; s < _p.save_data[i].ms_num; s++ ) {
+					res.save_data[i].make_ms_save_array(res.save_data[i].ms_num);
+					for ( int j=0; j < res.save_data[i].ms_num; j++ ) {
 					
 						strByteSize = GameConnectUtil.d_byte2int( pDat, off, size );
 						off += 4;
 						
 						if ( strByteSize > 0 ) {
-						_p.save_data[i].ms_save_array[s].user_ms_id = GameConnectUtil.mekeString( pDat, off, strByteSize );
+						res.save_data[i].ms_save_array[j].user_ms_id = GameConnectUtil.mekeString( pDat, off, strByteSize );
 						off += strByteSize;
 						}
 						
-						_p.save_data[i].ms_save_array[s].ms_mst_id = GameConnectUtil.d_byte2int( pDat, off, size );
+						res.save_data[i].ms_save_array[j].ms_mst_id = GameConnectUtil.d_byte2int( pDat, off, size );
 						off += 4;
 						
-						_p.save_data[i].ms_save_array[s].level = GameConnectUtil.d_byte2short( pDat, off, size );
+						res.save_data[i].ms_save_array[j].level = GameConnectUtil.d_byte2short( pDat, off, size );
 						off += 2;
 						
-						_p.save_data[i].ms_save_array[s].level_cap = GameConnectUtil.d_byte2short( pDat, off, size );
+						res.save_data[i].ms_save_array[j].level_cap = GameConnectUtil.d_byte2short( pDat, off, size );
 						off += 2;
 						
-						_p.save_data[i].ms_save_array[s].exp = GameConnectUtil.d_byte2int( pDat, off, size );
+						res.save_data[i].ms_save_array[j].exp = GameConnectUtil.d_byte2int( pDat, off, size );
 						off += 4;
 						
-						_p.save_data[i].ms_save_array[s].hp = GameConnectUtil.d_byte2int( pDat, off, size );
+						res.save_data[i].ms_save_array[j].hp = GameConnectUtil.d_byte2int( pDat, off, size );
 						off += 4;
 						
 						strByteSize = GameConnectUtil.d_byte2int( pDat, off, size );
 						off += 4;
 						
 						if ( strByteSize > 0 ) {
-						_p.save_data[i].ms_save_array[s].hp_update_time = GameConnectUtil.mekeString( pDat, off, strByteSize );
+						res.save_data[i].ms_save_array[j].hp_update_time = GameConnectUtil.mekeString( pDat, off, strByteSize );
 						off += strByteSize;
 						}
 						
-						_p.save_data[i].ms_save_array[s].max_hp = GameConnectUtil.d_byte2int( pDat, off, size );
+						res.save_data[i].ms_save_array[j].max_hp = GameConnectUtil.d_byte2int( pDat, off, size );
 						off += 4;
 						
 						strByteSize = GameConnectUtil.d_byte2int( pDat, off, size );
 						off += 4;
 						
 						if ( strByteSize > 0 ) {
-						_p.save_data[i].ms_save_array[s].max_hp_estimated_time = GameConnectUtil.mekeString( pDat, off, strByteSize );
+						res.save_data[i].ms_save_array[j].max_hp_estimated_time = GameConnectUtil.mekeString( pDat, off, strByteSize );
 						off += strByteSize;
 						}
 						
-						_p.save_data[i].ms_save_array[s].lock_flag = GameConnectUtil.d_byte2byte( pDat, off, size );
+						res.save_data[i].ms_save_array[j].lock_flag = GameConnectUtil.d_byte2byte( pDat, off, size );
 						off += 1;
 						
 						strByteSize = GameConnectUtil.d_byte2int( pDat, off, size );
 						off += 4;
 						
 						if ( strByteSize > 0 ) {
-						_p.save_data[i].ms_save_array[s].get_date = GameConnectUtil.mekeString( pDat, off, strByteSize );
+						res.save_data[i].ms_save_array[j].get_date = GameConnectUtil.mekeString( pDat, off, strByteSize );
 						off += strByteSize;
 						}
 						
-						_p.save_data[i].ms_save_array[s].cp_extend_num_free = GameConnectUtil.d_byte2byte( pDat, off, size );
+						res.save_data[i].ms_save_array[j].cp_extend_num_free = GameConnectUtil.d_byte2byte( pDat, off, size );
 						off += 1;
 						
-						_p.save_data[i].ms_save_array[s].cp_extend_num_payment = GameConnectUtil.d_byte2byte( pDat, off, size );
+						res.save_data[i].ms_save_array[j].cp_extend_num_payment = GameConnectUtil.d_byte2byte( pDat, off, size );
 						off += 1;
 						
 						// The equip count is a single byte. All the positions come first, one byte
 						// each, followed by all the ids, four bytes each. They are not
 						// interleaved. For example, a count of 2 takes 1 + 2 + 8 = 11 bytes.
-						_p.save_data[i].ms_save_array[s].equip_cp_num = GameConnectUtil.d_byte2byte( pDat, off, size );
+						res.save_data[i].ms_save_array[j].equip_cp_num = GameConnectUtil.d_byte2byte( pDat, off, size );
 						off += 1;
 						// The position array is sized by the equip count, and the same count
 						// bounds the loop below.
-						_p.save_data[i].ms_save_array[s].make_equip_cp_position(_p.save_data[i].ms_save_array[s].equip_cp_num);
-						for ( int t=0; t < _p.save_data[i].ms_save_array[s].equip_cp_num; t++ ) {
-							_p.save_data[i].ms_save_array[s].equip_cp_position[t] = GameConnectUtil.d_byte2byte( pDat, off, size );
+						res.save_data[i].ms_save_array[j].make_equip_cp_position(res.save_data[i].ms_save_array[j].equip_cp_num);
+						for ( int k=0; k < res.save_data[i].ms_save_array[j].equip_cp_num; k++ ) {
+							res.save_data[i].ms_save_array[j].equip_cp_position[k] = GameConnectUtil.d_byte2byte( pDat, off, size );
 							off += 1;
 						}
-						// The id array uses the same equip count as the positions, so entry t of
+						// The id array uses the same equip count as the positions, so entry k of
 						// each array describes the same slot.
-						_p.save_data[i].ms_save_array[s].make_equip_cp_ids(_p.save_data[i].ms_save_array[s].equip_cp_num);
-						for ( int u=0; u < _p.save_data[i].ms_save_array[s].equip_cp_num; u++ ) {
-							_p.save_data[i].ms_save_array[s].equip_cp_ids[u] = GameConnectUtil.d_byte2int( pDat, off, size );
+						res.save_data[i].ms_save_array[j].make_equip_cp_ids(res.save_data[i].ms_save_array[j].equip_cp_num);
+						for ( int k=0; k < res.save_data[i].ms_save_array[j].equip_cp_num; k++ ) {
+							res.save_data[i].ms_save_array[j].equip_cp_ids[k] = GameConnectUtil.d_byte2int( pDat, off, size );
 							off += 4;
 						}
 						
-						_p.save_data[i].ms_save_array[s].customize_status = GameConnectUtil.d_byte2byte( pDat, off, size );
+						res.save_data[i].ms_save_array[j].customize_status = GameConnectUtil.d_byte2byte( pDat, off, size );
 						off += 1;
 						
-						_p.save_data[i].ms_save_array[s].status = GameConnectUtil.d_byte2byte( pDat, off, size );
+						res.save_data[i].ms_save_array[j].status = GameConnectUtil.d_byte2byte( pDat, off, size );
 						off += 1;
 						
 					}
-					_p.save_data[i].pilot_num = GameConnectUtil.d_byte2short( pDat, off, size );
+					res.save_data[i].pilot_num = GameConnectUtil.d_byte2short( pDat, off, size );
 					off += 2;
-					_p.save_data[i].make_pilot_save_array(_p.save_data[i].pilot_num);
-					for ( int v=0; v < _p.save_data[i].pilot_num; v++ ) {
+					res.save_data[i].make_pilot_save_array(res.save_data[i].pilot_num);
+					for ( int j=0; j < res.save_data[i].pilot_num; j++ ) {
 					
 						strByteSize = GameConnectUtil.d_byte2int( pDat, off, size );
 						off += 4;
 						
 						if ( strByteSize > 0 ) {
-						_p.save_data[i].pilot_save_array[v].user_pilot_id = GameConnectUtil.mekeString( pDat, off, strByteSize );
+						res.save_data[i].pilot_save_array[j].user_pilot_id = GameConnectUtil.mekeString( pDat, off, strByteSize );
 						off += strByteSize;
 						}
 						
-						_p.save_data[i].pilot_save_array[v].pilot_mst_id = GameConnectUtil.d_byte2int( pDat, off, size );
+						res.save_data[i].pilot_save_array[j].pilot_mst_id = GameConnectUtil.d_byte2int( pDat, off, size );
 						off += 4;
 						
-						_p.save_data[i].pilot_save_array[v].level = GameConnectUtil.d_byte2short( pDat, off, size );
+						res.save_data[i].pilot_save_array[j].level = GameConnectUtil.d_byte2short( pDat, off, size );
 						off += 2;
 						
-						_p.save_data[i].pilot_save_array[v].level_cap = GameConnectUtil.d_byte2short( pDat, off, size );
+						res.save_data[i].pilot_save_array[j].level_cap = GameConnectUtil.d_byte2short( pDat, off, size );
 						off += 2;
 						
-						_p.save_data[i].pilot_save_array[v].exp = GameConnectUtil.d_byte2int( pDat, off, size );
+						res.save_data[i].pilot_save_array[j].exp = GameConnectUtil.d_byte2int( pDat, off, size );
 						off += 4;
 						
-						_p.save_data[i].pilot_save_array[v].lock_flag = GameConnectUtil.d_byte2byte( pDat, off, size );
+						res.save_data[i].pilot_save_array[j].lock_flag = GameConnectUtil.d_byte2byte( pDat, off, size );
 						off += 1;
 						
 						strByteSize = GameConnectUtil.d_byte2int( pDat, off, size );
 						off += 4;
 						
 						if ( strByteSize > 0 ) {
-						_p.save_data[i].pilot_save_array[v].get_date = GameConnectUtil.mekeString( pDat, off, strByteSize );
+						res.save_data[i].pilot_save_array[j].get_date = GameConnectUtil.mekeString( pDat, off, strByteSize );
 						off += strByteSize;
 						}
 						
-						_p.save_data[i].pilot_save_array[v].status = GameConnectUtil.d_byte2byte( pDat, off, size );
+						res.save_data[i].pilot_save_array[j].status = GameConnectUtil.d_byte2byte( pDat, off, size );
 						off += 1;
 						
 					}
-					_p.save_data[i].ship_num = GameConnectUtil.d_byte2short( pDat, off, size );
+					res.save_data[i].ship_num = GameConnectUtil.d_byte2short( pDat, off, size );
 					off += 2;
-					_p.save_data[i].make_ship_save_array(_p.save_data[i].ship_num);
-					for ( int w=0; w < _p.save_data[i].ship_num; w++ ) {
+					res.save_data[i].make_ship_save_array(res.save_data[i].ship_num);
+					for ( int j=0; j < res.save_data[i].ship_num; j++ ) {
 					
 						strByteSize = GameConnectUtil.d_byte2int( pDat, off, size );
 						off += 4;
 						
 						if ( strByteSize > 0 ) {
-						_p.save_data[i].ship_save_array[w].user_ship_id = GameConnectUtil.mekeString( pDat, off, strByteSize );
+						res.save_data[i].ship_save_array[j].user_ship_id = GameConnectUtil.mekeString( pDat, off, strByteSize );
 						off += strByteSize;
 						}
 						
-						_p.save_data[i].ship_save_array[w].ship_mst_id = GameConnectUtil.d_byte2int( pDat, off, size );
+						res.save_data[i].ship_save_array[j].ship_mst_id = GameConnectUtil.d_byte2int( pDat, off, size );
 						off += 4;
 						
-						_p.save_data[i].ship_save_array[w].level = GameConnectUtil.d_byte2short( pDat, off, size );
+						res.save_data[i].ship_save_array[j].level = GameConnectUtil.d_byte2short( pDat, off, size );
 						off += 2;
 						
-						_p.save_data[i].ship_save_array[w].level_cap = GameConnectUtil.d_byte2short( pDat, off, size );
+						res.save_data[i].ship_save_array[j].level_cap = GameConnectUtil.d_byte2short( pDat, off, size );
 						off += 2;
 						
-						_p.save_data[i].ship_save_array[w].exp = GameConnectUtil.d_byte2int( pDat, off, size );
+						res.save_data[i].ship_save_array[j].exp = GameConnectUtil.d_byte2int( pDat, off, size );
 						off += 4;
 						
-						_p.save_data[i].ship_save_array[w].lock_flag = GameConnectUtil.d_byte2byte( pDat, off, size );
+						res.save_data[i].ship_save_array[j].lock_flag = GameConnectUtil.d_byte2byte( pDat, off, size );
 						off += 1;
 						
 						strByteSize = GameConnectUtil.d_byte2int( pDat, off, size );
 						off += 4;
 						
 						if ( strByteSize > 0 ) {
-						_p.save_data[i].ship_save_array[w].get_date = GameConnectUtil.mekeString( pDat, off, strByteSize );
+						res.save_data[i].ship_save_array[j].get_date = GameConnectUtil.mekeString( pDat, off, strByteSize );
 						off += strByteSize;
 						}
 						
-						_p.save_data[i].ship_save_array[w].status = GameConnectUtil.d_byte2byte( pDat, off, size );
+						res.save_data[i].ship_save_array[j].status = GameConnectUtil.d_byte2byte( pDat, off, size );
 						off += 1;
 						
 					}
-					_p.save_data[i].part_num = GameConnectUtil.d_byte2short( pDat, off, size );
+					res.save_data[i].part_num = GameConnectUtil.d_byte2short( pDat, off, size );
 					off += 2;
-					_p.save_data[i].make_part_save_array(_p.save_data[i].part_num);
+					res.save_data[i].make_part_save_array(res.save_data[i].part_num);
 					// Part entries have no string id at their start, unlike units, pilots and
 					// ships. Each entry begins directly with the 4-byte master id.
-					for ( int x=0; x < _p.save_data[i].part_num; x++ ) {
-						_p.save_data[i].part_save_array[x].part_mst_id = GameConnectUtil.d_byte2int( pDat, off, size );
+					for ( int j=0; j < res.save_data[i].part_num; j++ ) {
+						res.save_data[i].part_save_array[j].part_mst_id = GameConnectUtil.d_byte2int( pDat, off, size );
 						off += 4;
 						
-						_p.save_data[i].part_save_array[x].num = GameConnectUtil.d_byte2short( pDat, off, size );
+						res.save_data[i].part_save_array[j].num = GameConnectUtil.d_byte2short( pDat, off, size );
 						off += 2;
 						
-						_p.save_data[i].part_save_array[x].lock_flag = GameConnectUtil.d_byte2byte( pDat, off, size );
+						res.save_data[i].part_save_array[j].lock_flag = GameConnectUtil.d_byte2byte( pDat, off, size );
 						off += 1;
 						
 						strByteSize = GameConnectUtil.d_byte2int( pDat, off, size );
 						off += 4;
 						
 						if ( strByteSize > 0 ) {
-						_p.save_data[i].part_save_array[x].first_get_date = GameConnectUtil.mekeString( pDat, off, strByteSize );
+						res.save_data[i].part_save_array[j].first_get_date = GameConnectUtil.mekeString( pDat, off, strByteSize );
 						off += strByteSize;
 						}
 						
-						_p.save_data[i].part_save_array[x].status = GameConnectUtil.d_byte2byte( pDat, off, size );
+						res.save_data[i].part_save_array[j].status = GameConnectUtil.d_byte2byte( pDat, off, size );
 						off += 1;
 						
 					}
-					_p.save_data[i].item_num = GameConnectUtil.d_byte2short( pDat, off, size );
+					res.save_data[i].item_num = GameConnectUtil.d_byte2short( pDat, off, size );
 					off += 2;
-					_p.save_data[i].make_item_save_array(_p.save_data[i].item_num);
+					res.save_data[i].make_item_save_array(res.save_data[i].item_num);
 					// Item entries contain no strings, so every entry is a fixed 11 bytes: 4 + 4 +
 					// 2 + 1.
-					for ( int y=0; y < _p.save_data[i].item_num; y++ ) {
-						_p.save_data[i].item_save_array[y].common_type = GameConnectUtil.d_byte2int( pDat, off, size );
+					for ( int j=0; j < res.save_data[i].item_num; j++ ) {
+						res.save_data[i].item_save_array[j].common_type = GameConnectUtil.d_byte2int( pDat, off, size );
 						off += 4;
 						
-						_p.save_data[i].item_save_array[y].item_mst_id = GameConnectUtil.d_byte2int( pDat, off, size );
+						res.save_data[i].item_save_array[j].item_mst_id = GameConnectUtil.d_byte2int( pDat, off, size );
 						off += 4;
 						
-						_p.save_data[i].item_save_array[y].num = GameConnectUtil.d_byte2short( pDat, off, size );
+						res.save_data[i].item_save_array[j].num = GameConnectUtil.d_byte2short( pDat, off, size );
 						off += 2;
 						
-						_p.save_data[i].item_save_array[y].status = GameConnectUtil.d_byte2byte( pDat, off, size );
+						res.save_data[i].item_save_array[j].status = GameConnectUtil.d_byte2byte( pDat, off, size );
 						off += 1;
 						
 					}
-					_p.save_data[i].blueprint_num = GameConnectUtil.d_byte2short( pDat, off, size );
+					res.save_data[i].blueprint_num = GameConnectUtil.d_byte2short( pDat, off, size );
 					off += 2;
-					_p.save_data[i].make_blueprint_save_array(_p.save_data[i].blueprint_num);
+					res.save_data[i].make_blueprint_save_array(res.save_data[i].blueprint_num);
 					// The field order here differs from the other lists: the date comes before
 					// develop_flag, and lock_flag comes last.
-					for ( int z=0; z < _p.save_data[i].blueprint_num; z++ ) {
-						_p.save_data[i].blueprint_save_array[z].blueprint_mst_id = GameConnectUtil.d_byte2int( pDat, off, size );
+					for ( int j=0; j < res.save_data[i].blueprint_num; j++ ) {
+						res.save_data[i].blueprint_save_array[j].blueprint_mst_id = GameConnectUtil.d_byte2int( pDat, off, size );
 						off += 4;
 						
 						strByteSize = GameConnectUtil.d_byte2int( pDat, off, size );
 						off += 4;
 						
 						if ( strByteSize > 0 ) {
-						_p.save_data[i].blueprint_save_array[z].first_get_date = GameConnectUtil.mekeString( pDat, off, strByteSize );
+						res.save_data[i].blueprint_save_array[j].first_get_date = GameConnectUtil.mekeString( pDat, off, strByteSize );
 						off += strByteSize;
 						}
 						
-						_p.save_data[i].blueprint_save_array[z].develop_flag = GameConnectUtil.d_byte2byte( pDat, off, size );
+						res.save_data[i].blueprint_save_array[j].develop_flag = GameConnectUtil.d_byte2byte( pDat, off, size );
 						off += 1;
 						
-						_p.save_data[i].blueprint_save_array[z].num = GameConnectUtil.d_byte2short( pDat, off, size );
+						res.save_data[i].blueprint_save_array[j].num = GameConnectUtil.d_byte2short( pDat, off, size );
 						off += 2;
 						
-						_p.save_data[i].blueprint_save_array[z].status = GameConnectUtil.d_byte2byte( pDat, off, size );
+						res.save_data[i].blueprint_save_array[j].status = GameConnectUtil.d_byte2byte( pDat, off, size );
 						off += 1;
 						
-						_p.save_data[i].blueprint_save_array[z].lock_flag = GameConnectUtil.d_byte2byte( pDat, off, size );
+						res.save_data[i].blueprint_save_array[j].lock_flag = GameConnectUtil.d_byte2byte( pDat, off, size );
 						off += 1;
 						
 					}
-					_p.save_data[i].team_num = GameConnectUtil.d_byte2short( pDat, off, size );
+					res.save_data[i].team_num = GameConnectUtil.d_byte2short( pDat, off, size );
 					off += 2;
-					_p.save_data[i].make_team_data(_p.save_data[i].team_num);
+					res.save_data[i].make_team_data(res.save_data[i].team_num);
 					// A team has a fixed shape. It holds a 1-byte index, 3 unit ids, 3 pilot ids,
 					// one ship id, 12 support unit ids and 12 support pilot ids. The team_data
 					// arrays must already have room for 3 and 12 entries.
-					for ( int m=0; m < _p.save_data[i].team_num; m++ ) {
-						_p.save_data[i].team_data[m].team_index = GameConnectUtil.d_byte2byte( pDat, off, size );
+					for ( int j=0; j < res.save_data[i].team_num; j++ ) {
+						res.save_data[i].team_data[j].team_index = GameConnectUtil.d_byte2byte( pDat, off, size );
 						off += 1;
 						// The counts of 3 and 12 are not sent on the wire. The server must send
 						// exactly this many length-prefixed strings. With every id empty, a team
 						// uses 1 + 31 × 4 = 125 bytes.
-						for ( int ab=0; ab < 3; ab++ ) {
+						for ( int k=0; k < 3; k++ ) {
 						
 							strByteSize = GameConnectUtil.d_byte2int( pDat, off, size );
 							off += 4;
 							
 							if ( strByteSize > 0 ) {
-							_p.save_data[i].team_data[m].user_ms_ids[ab] = GameConnectUtil.mekeString( pDat, off, strByteSize );
+							res.save_data[i].team_data[j].user_ms_ids[k] = GameConnectUtil.mekeString( pDat, off, strByteSize );
 							off += strByteSize;
 							}
 						}
-						for ( int ac=0; ac < 3; ac++ ) {
+						for ( int k=0; k < 3; k++ ) {
 						
 							strByteSize = GameConnectUtil.d_byte2int( pDat, off, size );
 							off += 4;
 							
 							if ( strByteSize > 0 ) {
-							_p.save_data[i].team_data[m].user_pilot_ids[ac] = GameConnectUtil.mekeString( pDat, off, strByteSize );
+							res.save_data[i].team_data[j].user_pilot_ids[k] = GameConnectUtil.mekeString( pDat, off, strByteSize );
 							off += strByteSize;
 							}
 						}
@@ -412,73 +412,73 @@ namespace PrilaLio {
 						off += 4;
 						
 						if ( strByteSize > 0 ) {
-						_p.save_data[i].team_data[m].user_ship_ids = GameConnectUtil.mekeString( pDat, off, strByteSize );
+						res.save_data[i].team_data[j].user_ship_ids = GameConnectUtil.mekeString( pDat, off, strByteSize );
 						off += strByteSize;
 						}
-						for ( int ad=0; ad < 12; ad++ ) {
+						for ( int k=0; k < 12; k++ ) {
 						
 							strByteSize = GameConnectUtil.d_byte2int( pDat, off, size );
 							off += 4;
 							
 							if ( strByteSize > 0 ) {
-							_p.save_data[i].team_data[m].support_user_ms_ids[ad] = GameConnectUtil.mekeString( pDat, off, strByteSize );
+							res.save_data[i].team_data[j].support_user_ms_ids[k] = GameConnectUtil.mekeString( pDat, off, strByteSize );
 							off += strByteSize;
 							}
 						}
-						for ( int ae=0; ae < 12; ae++ ) {
+						for ( int k=0; k < 12; k++ ) {
 						
 							strByteSize = GameConnectUtil.d_byte2int( pDat, off, size );
 							off += 4;
 							
 							if ( strByteSize > 0 ) {
-							_p.save_data[i].team_data[m].support_user_pilot_ids[ae] = GameConnectUtil.mekeString( pDat, off, strByteSize );
+							res.save_data[i].team_data[j].support_user_pilot_ids[k] = GameConnectUtil.mekeString( pDat, off, strByteSize );
 							off += strByteSize;
 							}
 						}
 					}
-					_p.save_data[i].buildup_part_num = GameConnectUtil.d_byte2short( pDat, off, size );
+					res.save_data[i].buildup_part_num = GameConnectUtil.d_byte2short( pDat, off, size );
 					off += 2;
-					_p.save_data[i].make_buildup_part_data(_p.save_data[i].buildup_part_num);
+					res.save_data[i].make_buildup_part_data(res.save_data[i].buildup_part_num);
 					// Build-up part entries use the same layout as the part list above.
-					for ( int af=0; af < _p.save_data[i].buildup_part_num; af++ ) {
-						_p.save_data[i].buildup_part_data[af].part_mst_id = GameConnectUtil.d_byte2int( pDat, off, size );
+					for ( int j=0; j < res.save_data[i].buildup_part_num; j++ ) {
+						res.save_data[i].buildup_part_data[j].part_mst_id = GameConnectUtil.d_byte2int( pDat, off, size );
 						off += 4;
 						
-						_p.save_data[i].buildup_part_data[af].num = GameConnectUtil.d_byte2short( pDat, off, size );
+						res.save_data[i].buildup_part_data[j].num = GameConnectUtil.d_byte2short( pDat, off, size );
 						off += 2;
 						
-						_p.save_data[i].buildup_part_data[af].lock_flag = GameConnectUtil.d_byte2byte( pDat, off, size );
+						res.save_data[i].buildup_part_data[j].lock_flag = GameConnectUtil.d_byte2byte( pDat, off, size );
 						off += 1;
 						
 						strByteSize = GameConnectUtil.d_byte2int( pDat, off, size );
 						off += 4;
 						
 						if ( strByteSize > 0 ) {
-						_p.save_data[i].buildup_part_data[af].first_get_date = GameConnectUtil.mekeString( pDat, off, strByteSize );
+						res.save_data[i].buildup_part_data[j].first_get_date = GameConnectUtil.mekeString( pDat, off, strByteSize );
 						off += strByteSize;
 						}
 						
-						_p.save_data[i].buildup_part_data[af].status = GameConnectUtil.d_byte2byte( pDat, off, size );
+						res.save_data[i].buildup_part_data[j].status = GameConnectUtil.d_byte2byte( pDat, off, size );
 						off += 1;
 						
 					}
-					_p.save_data[i].custom_part_num = GameConnectUtil.d_byte2short( pDat, off, size );
+					res.save_data[i].custom_part_num = GameConnectUtil.d_byte2short( pDat, off, size );
 					off += 2;
-					_p.save_data[i].make_custom_part_data(_p.save_data[i].custom_part_num);
+					res.save_data[i].make_custom_part_data(res.save_data[i].custom_part_num);
 					// Each custom part entry ends with a 4-byte develop_num, not a status byte.
-					for ( int ag=0; ag < _p.save_data[i].custom_part_num; ag++ ) {
-						_p.save_data[i].custom_part_data[ag].custom_parts_mst_id = GameConnectUtil.d_byte2int( pDat, off, size );
+					for ( int j=0; j < res.save_data[i].custom_part_num; j++ ) {
+						res.save_data[i].custom_part_data[j].custom_parts_mst_id = GameConnectUtil.d_byte2int( pDat, off, size );
 						off += 4;
 						
 						strByteSize = GameConnectUtil.d_byte2int( pDat, off, size );
 						off += 4;
 						
 						if ( strByteSize > 0 ) {
-						_p.save_data[i].custom_part_data[ag].first_get_date = GameConnectUtil.mekeString( pDat, off, strByteSize );
+						res.save_data[i].custom_part_data[j].first_get_date = GameConnectUtil.mekeString( pDat, off, strByteSize );
 						off += strByteSize;
 						}
 						
-						_p.save_data[i].custom_part_data[ag].develop_num = GameConnectUtil.d_byte2int( pDat, off, size );
+						res.save_data[i].custom_part_data[j].develop_num = GameConnectUtil.d_byte2int( pDat, off, size );
 						off += 4;
 						
 					}
@@ -491,13 +491,13 @@ namespace PrilaLio {
 				isSuccess = true;
 			} finally {
 				if ( !isSuccess ) {
-					_p = null;
+					res = null;
 				}
 			}
 			
 			// The final offset is not returned, so a caller cannot tell how many bytes this reply
 			// consumed.
-			return _p;
+			return res;
 		}
 		
 		/// <summary>
@@ -510,16 +510,16 @@ namespace PrilaLio {
 			GameConnect.PelderixProtocolBase _c ) {
 
 			// The cast throws an InvalidCastException if _c is a different request type.
-			GameConnectProt.load_user_info_Q _p = (GameConnectProt.load_user_info_Q)_c;
+			GameConnectProt.load_user_info_Q res = (GameConnectProt.load_user_info_Q)_c;
 
 			
 			//==============================
 				
-			off += GameConnectUtil.e_int2byte( pDat, off, size, _p.user_id );
+			off += GameConnectUtil.e_int2byte( pDat, off, size, res.user_id );
 			
 			// These assignments clear only the local references. The caller's request object is
 			// left unchanged.
-			_p = null;
+			res = null;
 			_c = null;
 
 			// The return value is the offset just past the written data. Here that is the starting
@@ -539,93 +539,93 @@ namespace PrilaLio {
 			// byte, then the same 60 fixed bytes plus the two strings.
 			bool isSuccess = false;
 			int strByteSize;
-			GameConnectProt.load_user_info_R _p = null;
+			GameConnectProt.load_user_info_R res = null;
 			
 			
 			try {
 				
 				// 構造体実体作成
-				_p = new GameConnectProt.load_user_info_R();
+				res = new GameConnectProt.load_user_info_R();
 				
 				
 				//==============================
 				
-				_p.result = GameConnectUtil.d_byte2byte( pDat, off, size );
+				res.result = GameConnectUtil.d_byte2byte( pDat, off, size );
 				off += 1;
 				
 				// This loop runs exactly once, so info_data must already hold one element.
 				for ( int i=0; i < 1; i++ ) {
-					_p.info_data[i].user_id = GameConnectUtil.d_byte2int( pDat, off, size );
+					res.info_data[i].user_id = GameConnectUtil.d_byte2int( pDat, off, size );
 					off += 4;
 					
 					strByteSize = GameConnectUtil.d_byte2int( pDat, off, size );
 					off += 4;
 					
 					if ( strByteSize > 0 ) {
-					_p.info_data[i].nickname = GameConnectUtil.mekeString( pDat, off, strByteSize );
+					res.info_data[i].nickname = GameConnectUtil.mekeString( pDat, off, strByteSize );
 					off += strByteSize;
 					}
 					
-					_p.info_data[i].user_level = GameConnectUtil.d_byte2short( pDat, off, size );
+					res.info_data[i].user_level = GameConnectUtil.d_byte2short( pDat, off, size );
 					off += 2;
 					
-					_p.info_data[i].user_level_current_exp = GameConnectUtil.d_byte2int( pDat, off, size );
+					res.info_data[i].user_level_current_exp = GameConnectUtil.d_byte2int( pDat, off, size );
 					off += 4;
 					
-					_p.info_data[i].user_level_next_exp = GameConnectUtil.d_byte2int( pDat, off, size );
+					res.info_data[i].user_level_next_exp = GameConnectUtil.d_byte2int( pDat, off, size );
 					off += 4;
 					
-					_p.info_data[i].user_level_prev_exp = GameConnectUtil.d_byte2int( pDat, off, size );
+					res.info_data[i].user_level_prev_exp = GameConnectUtil.d_byte2int( pDat, off, size );
 					off += 4;
 					
-					_p.info_data[i].quest_en = GameConnectUtil.d_byte2short( pDat, off, size );
+					res.info_data[i].quest_en = GameConnectUtil.d_byte2short( pDat, off, size );
 					off += 2;
 					
 					strByteSize = GameConnectUtil.d_byte2int( pDat, off, size );
 					off += 4;
 					
 					if ( strByteSize > 0 ) {
-					_p.info_data[i].quest_en_update_time = GameConnectUtil.mekeString( pDat, off, strByteSize );
+					res.info_data[i].quest_en_update_time = GameConnectUtil.mekeString( pDat, off, strByteSize );
 					off += strByteSize;
 					}
 					
-					_p.info_data[i].quest_en_max = GameConnectUtil.d_byte2short( pDat, off, size );
+					res.info_data[i].quest_en_max = GameConnectUtil.d_byte2short( pDat, off, size );
 					off += 2;
 					
-					_p.info_data[i].party_cost_max = GameConnectUtil.d_byte2short( pDat, off, size );
+					res.info_data[i].party_cost_max = GameConnectUtil.d_byte2short( pDat, off, size );
 					off += 2;
 					
-					_p.info_data[i].haro_coin = GameConnectUtil.d_byte2int( pDat, off, size );
+					res.info_data[i].haro_coin = GameConnectUtil.d_byte2int( pDat, off, size );
 					off += 4;
 					
-					_p.info_data[i].gold = GameConnectUtil.d_byte2int( pDat, off, size );
+					res.info_data[i].gold = GameConnectUtil.d_byte2int( pDat, off, size );
 					off += 4;
 					
-					_p.info_data[i].friend_point = GameConnectUtil.d_byte2int( pDat, off, size );
+					res.info_data[i].friend_point = GameConnectUtil.d_byte2int( pDat, off, size );
 					off += 4;
 					
-					_p.info_data[i].team_active_no = GameConnectUtil.d_byte2byte( pDat, off, size );
+					res.info_data[i].team_active_no = GameConnectUtil.d_byte2byte( pDat, off, size );
 					off += 1;
 					
-					_p.info_data[i].bg_id = GameConnectUtil.d_byte2int( pDat, off, size );
+					res.info_data[i].bg_id = GameConnectUtil.d_byte2int( pDat, off, size );
 					off += 4;
 					
-					_p.info_data[i].ms_max_num = GameConnectUtil.d_byte2short( pDat, off, size );
+					res.info_data[i].ms_max_num = GameConnectUtil.d_byte2short( pDat, off, size );
 					off += 2;
 					
-					_p.info_data[i].pilot_max_num = GameConnectUtil.d_byte2short( pDat, off, size );
+					res.info_data[i].pilot_max_num = GameConnectUtil.d_byte2short( pDat, off, size );
 					off += 2;
 					
-					_p.info_data[i].ship_max_num = GameConnectUtil.d_byte2short( pDat, off, size );
+					res.info_data[i].ship_max_num = GameConnectUtil.d_byte2short( pDat, off, size );
 					off += 2;
 					
-					_p.info_data[i].part_max_num = GameConnectUtil.d_byte2short( pDat, off, size );
+					res.info_data[i].part_max_num = GameConnectUtil.d_byte2short( pDat, off, size );
 					off += 2;
 					
-					_p.info_data[i].friend_max_num = GameConnectUtil.d_byte2short( pDat, off, size );
+					res.info_data[i].friend_max_num = GameConnectUtil.d_byte2short( pDat, off, size );
 					off += 2;
 					
-					_p.info_data[i].customize_shop_num = GameConnectUtil.d_byte2byte( pDat, off, size );
+					res.info_data[i].customize_shop_num = GameConnectUtil.d_byte2byte( pDat, off, size );
 					off += 1;
 					
 				}
@@ -635,11 +635,11 @@ namespace PrilaLio {
 				isSuccess = true;
 			} finally {
 				if ( !isSuccess ) {
-					_p = null;
+					res = null;
 				}
 			}
 			
-			return _p;
+			return res;
 		}
 		
 		/// <summary>
@@ -653,14 +653,14 @@ namespace PrilaLio {
 
 			// This request carries only the 4-byte user_id. The cast requires a load_all_ms_list_Q
 			// instance.
-			GameConnectProt.load_all_ms_list_Q _p = (GameConnectProt.load_all_ms_list_Q)_c;
+			GameConnectProt.load_all_ms_list_Q res = (GameConnectProt.load_all_ms_list_Q)_c;
 
 			
 			//==============================
 				
-			off += GameConnectUtil.e_int2byte( pDat, off, size, _p.user_id );
+			off += GameConnectUtil.e_int2byte( pDat, off, size, res.user_id );
 			
-			_p = null;
+			res = null;
 			_c = null;
 
 			return off;
@@ -678,105 +678,105 @@ namespace PrilaLio {
 			// laid out as in the save-set unit section.
 			bool isSuccess = false;
 			int strByteSize;
-			GameConnectProt.load_all_ms_list_R _p = null;
+			GameConnectProt.load_all_ms_list_R res = null;
 			
 			
 			try {
 				
 				// 構造体実体作成
-				_p = new GameConnectProt.load_all_ms_list_R();
+				res = new GameConnectProt.load_all_ms_list_R();
 				
 				
 				//==============================
 				
-				_p.result = GameConnectUtil.d_byte2byte( pDat, off, size );
+				res.result = GameConnectUtil.d_byte2byte( pDat, off, size );
 				off += 1;
 				
-				_p.num = GameConnectUtil.d_byte2short( pDat, off, size );
+				res.num = GameConnectUtil.d_byte2short( pDat, off, size );
 				off += 2;
 				// The array is sized from the count before it is filled. A count of zero yields an
 				// empty list and no further reads.
-				_p.make_ms_array(_p.num);
-				for ( int i=0; i < _p.num; i++ ) {
+				res.make_ms_array(res.num);
+				for ( int i=0; i < res.num; i++ ) {
 				
 					strByteSize = GameConnectUtil.d_byte2int( pDat, off, size );
 					off += 4;
 					
 					if ( strByteSize > 0 ) {
-					_p.ms_array[i].user_ms_id = GameConnectUtil.mekeString( pDat, off, strByteSize );
+					res.ms_array[i].user_ms_id = GameConnectUtil.mekeString( pDat, off, strByteSize );
 					off += strByteSize;
 					}
 					
-					_p.ms_array[i].ms_mst_id = GameConnectUtil.d_byte2int( pDat, off, size );
+					res.ms_array[i].ms_mst_id = GameConnectUtil.d_byte2int( pDat, off, size );
 					off += 4;
 					
-					_p.ms_array[i].level = GameConnectUtil.d_byte2short( pDat, off, size );
+					res.ms_array[i].level = GameConnectUtil.d_byte2short( pDat, off, size );
 					off += 2;
 					
-					_p.ms_array[i].level_cap = GameConnectUtil.d_byte2short( pDat, off, size );
+					res.ms_array[i].level_cap = GameConnectUtil.d_byte2short( pDat, off, size );
 					off += 2;
 					
-					_p.ms_array[i].exp = GameConnectUtil.d_byte2int( pDat, off, size );
+					res.ms_array[i].exp = GameConnectUtil.d_byte2int( pDat, off, size );
 					off += 4;
 					
-					_p.ms_array[i].hp = GameConnectUtil.d_byte2int( pDat, off, size );
+					res.ms_array[i].hp = GameConnectUtil.d_byte2int( pDat, off, size );
 					off += 4;
 					
 					strByteSize = GameConnectUtil.d_byte2int( pDat, off, size );
 					off += 4;
 					
 					if ( strByteSize > 0 ) {
-					_p.ms_array[i].hp_update_time = GameConnectUtil.mekeString( pDat, off, strByteSize );
+					res.ms_array[i].hp_update_time = GameConnectUtil.mekeString( pDat, off, strByteSize );
 					off += strByteSize;
 					}
 					
-					_p.ms_array[i].max_hp = GameConnectUtil.d_byte2int( pDat, off, size );
+					res.ms_array[i].max_hp = GameConnectUtil.d_byte2int( pDat, off, size );
 					off += 4;
 					
 					strByteSize = GameConnectUtil.d_byte2int( pDat, off, size );
 					off += 4;
 					
 					if ( strByteSize > 0 ) {
-					_p.ms_array[i].max_hp_estimated_time = GameConnectUtil.mekeString( pDat, off, strByteSize );
+					res.ms_array[i].max_hp_estimated_time = GameConnectUtil.mekeString( pDat, off, strByteSize );
 					off += strByteSize;
 					}
 					
-					_p.ms_array[i].lock_flag = GameConnectUtil.d_byte2byte( pDat, off, size );
+					res.ms_array[i].lock_flag = GameConnectUtil.d_byte2byte( pDat, off, size );
 					off += 1;
 					
 					strByteSize = GameConnectUtil.d_byte2int( pDat, off, size );
 					off += 4;
 					
 					if ( strByteSize > 0 ) {
-					_p.ms_array[i].get_date = GameConnectUtil.mekeString( pDat, off, strByteSize );
+					res.ms_array[i].get_date = GameConnectUtil.mekeString( pDat, off, strByteSize );
 					off += strByteSize;
 					}
 					
-					_p.ms_array[i].cp_extend_num_free = GameConnectUtil.d_byte2byte( pDat, off, size );
+					res.ms_array[i].cp_extend_num_free = GameConnectUtil.d_byte2byte( pDat, off, size );
 					off += 1;
 					
-					_p.ms_array[i].cp_extend_num_payment = GameConnectUtil.d_byte2byte( pDat, off, size );
+					res.ms_array[i].cp_extend_num_payment = GameConnectUtil.d_byte2byte( pDat, off, size );
 					off += 1;
 					
 					// As in the save set, the equip positions are all read before the equip ids,
 					// and both arrays are sized by this one byte.
-					_p.ms_array[i].equip_cp_num = GameConnectUtil.d_byte2byte( pDat, off, size );
+					res.ms_array[i].equip_cp_num = GameConnectUtil.d_byte2byte( pDat, off, size );
 					off += 1;
-					_p.ms_array[i].make_equip_cp_position(_p.ms_array[i].equip_cp_num);
-					for ( int j=0; j < _p.ms_array[i].equip_cp_num; j++ ) {
-						_p.ms_array[i].equip_cp_position[j] = GameConnectUtil.d_byte2byte( pDat, off, size );
+					res.ms_array[i].make_equip_cp_position(res.ms_array[i].equip_cp_num);
+					for ( int j=0; j < res.ms_array[i].equip_cp_num; j++ ) {
+						res.ms_array[i].equip_cp_position[j] = GameConnectUtil.d_byte2byte( pDat, off, size );
 						off += 1;
 					}
-					_p.ms_array[i].make_equip_cp_ids(_p.ms_array[i].equip_cp_num);
-					for ( int n=0; n < _p.ms_array[i].equip_cp_num; n++ ) {
-						_p.ms_array[i].equip_cp_ids[n] = GameConnectUtil.d_byte2int( pDat, off, size );
+					res.ms_array[i].make_equip_cp_ids(res.ms_array[i].equip_cp_num);
+					for ( int j=0; j < res.ms_array[i].equip_cp_num; j++ ) {
+						res.ms_array[i].equip_cp_ids[j] = GameConnectUtil.d_byte2int( pDat, off, size );
 						off += 4;
 					}
 					
-					_p.ms_array[i].customize_status = GameConnectUtil.d_byte2byte( pDat, off, size );
+					res.ms_array[i].customize_status = GameConnectUtil.d_byte2byte( pDat, off, size );
 					off += 1;
 					
-					_p.ms_array[i].status = GameConnectUtil.d_byte2byte( pDat, off, size );
+					res.ms_array[i].status = GameConnectUtil.d_byte2byte( pDat, off, size );
 					off += 1;
 					
 				}
@@ -786,11 +786,11 @@ namespace PrilaLio {
 				isSuccess = true;
 			} finally {
 				if ( !isSuccess ) {
-					_p = null;
+					res = null;
 				}
 			}
 			
-			return _p;
+			return res;
 		}
 		
 		/// <summary>
@@ -803,14 +803,14 @@ namespace PrilaLio {
 			GameConnect.PelderixProtocolBase _c ) {
 
 			// This request carries only the 4-byte user_id, the same as the other list requests.
-			GameConnectProt.load_all_pilot_list_Q _p = (GameConnectProt.load_all_pilot_list_Q)_c;
+			GameConnectProt.load_all_pilot_list_Q res = (GameConnectProt.load_all_pilot_list_Q)_c;
 
 			
 			//==============================
 				
-			off += GameConnectUtil.e_int2byte( pDat, off, size, _p.user_id );
+			off += GameConnectUtil.e_int2byte( pDat, off, size, res.user_id );
 			
-			_p = null;
+			res = null;
 			_c = null;
 
 			return off;
@@ -828,57 +828,57 @@ namespace PrilaLio {
 			// out as in the save-set pilot section.
 			bool isSuccess = false;
 			int strByteSize;
-			GameConnectProt.load_all_pilot_list_R _p = null;
+			GameConnectProt.load_all_pilot_list_R res = null;
 			
 			
 			try {
 				
 				// 構造体実体作成
-				_p = new GameConnectProt.load_all_pilot_list_R();
+				res = new GameConnectProt.load_all_pilot_list_R();
 				
 				
 				//==============================
 				
-				_p.result = GameConnectUtil.d_byte2byte( pDat, off, size );
+				res.result = GameConnectUtil.d_byte2byte( pDat, off, size );
 				off += 1;
 				
-				_p.num = GameConnectUtil.d_byte2short( pDat, off, size );
+				res.num = GameConnectUtil.d_byte2short( pDat, off, size );
 				off += 2;
-				_p.make_pilot_array(_p.num);
-				for ( int i=0; i < _p.num; i++ ) {
+				res.make_pilot_array(res.num);
+				for ( int i=0; i < res.num; i++ ) {
 				
 					strByteSize = GameConnectUtil.d_byte2int( pDat, off, size );
 					off += 4;
 					
 					if ( strByteSize > 0 ) {
-					_p.pilot_array[i].user_pilot_id = GameConnectUtil.mekeString( pDat, off, strByteSize );
+					res.pilot_array[i].user_pilot_id = GameConnectUtil.mekeString( pDat, off, strByteSize );
 					off += strByteSize;
 					}
 					
-					_p.pilot_array[i].pilot_mst_id = GameConnectUtil.d_byte2int( pDat, off, size );
+					res.pilot_array[i].pilot_mst_id = GameConnectUtil.d_byte2int( pDat, off, size );
 					off += 4;
 					
-					_p.pilot_array[i].level = GameConnectUtil.d_byte2short( pDat, off, size );
+					res.pilot_array[i].level = GameConnectUtil.d_byte2short( pDat, off, size );
 					off += 2;
 					
-					_p.pilot_array[i].level_cap = GameConnectUtil.d_byte2short( pDat, off, size );
+					res.pilot_array[i].level_cap = GameConnectUtil.d_byte2short( pDat, off, size );
 					off += 2;
 					
-					_p.pilot_array[i].exp = GameConnectUtil.d_byte2int( pDat, off, size );
+					res.pilot_array[i].exp = GameConnectUtil.d_byte2int( pDat, off, size );
 					off += 4;
 					
-					_p.pilot_array[i].lock_flag = GameConnectUtil.d_byte2byte( pDat, off, size );
+					res.pilot_array[i].lock_flag = GameConnectUtil.d_byte2byte( pDat, off, size );
 					off += 1;
 					
 					strByteSize = GameConnectUtil.d_byte2int( pDat, off, size );
 					off += 4;
 					
 					if ( strByteSize > 0 ) {
-					_p.pilot_array[i].get_date = GameConnectUtil.mekeString( pDat, off, strByteSize );
+					res.pilot_array[i].get_date = GameConnectUtil.mekeString( pDat, off, strByteSize );
 					off += strByteSize;
 					}
 					
-					_p.pilot_array[i].status = GameConnectUtil.d_byte2byte( pDat, off, size );
+					res.pilot_array[i].status = GameConnectUtil.d_byte2byte( pDat, off, size );
 					off += 1;
 					
 				}
@@ -888,11 +888,11 @@ namespace PrilaLio {
 				isSuccess = true;
 			} finally {
 				if ( !isSuccess ) {
-					_p = null;
+					res = null;
 				}
 			}
 			
-			return _p;
+			return res;
 		}
 		
 		/// <summary>
@@ -906,14 +906,14 @@ namespace PrilaLio {
 
 			// This request carries only the 4-byte user_id. The cast requires a
 			// load_all_ship_list_Q instance.
-			GameConnectProt.load_all_ship_list_Q _p = (GameConnectProt.load_all_ship_list_Q)_c;
+			GameConnectProt.load_all_ship_list_Q res = (GameConnectProt.load_all_ship_list_Q)_c;
 
 			
 			//==============================
 				
-			off += GameConnectUtil.e_int2byte( pDat, off, size, _p.user_id );
+			off += GameConnectUtil.e_int2byte( pDat, off, size, res.user_id );
 			
-			_p = null;
+			res = null;
 			_c = null;
 
 			return off;
@@ -931,57 +931,57 @@ namespace PrilaLio {
 			// of pilot_mst_id.
 			bool isSuccess = false;
 			int strByteSize;
-			GameConnectProt.load_all_ship_list_R _p = null;
+			GameConnectProt.load_all_ship_list_R res = null;
 			
 			
 			try {
 				
 				// 構造体実体作成
-				_p = new GameConnectProt.load_all_ship_list_R();
+				res = new GameConnectProt.load_all_ship_list_R();
 				
 				
 				//==============================
 				
-				_p.result = GameConnectUtil.d_byte2byte( pDat, off, size );
+				res.result = GameConnectUtil.d_byte2byte( pDat, off, size );
 				off += 1;
 				
-				_p.num = GameConnectUtil.d_byte2short( pDat, off, size );
+				res.num = GameConnectUtil.d_byte2short( pDat, off, size );
 				off += 2;
-				_p.make_ship_array(_p.num);
-				for ( int i=0; i < _p.num; i++ ) {
+				res.make_ship_array(res.num);
+				for ( int i=0; i < res.num; i++ ) {
 				
 					strByteSize = GameConnectUtil.d_byte2int( pDat, off, size );
 					off += 4;
 					
 					if ( strByteSize > 0 ) {
-					_p.ship_array[i].user_ship_id = GameConnectUtil.mekeString( pDat, off, strByteSize );
+					res.ship_array[i].user_ship_id = GameConnectUtil.mekeString( pDat, off, strByteSize );
 					off += strByteSize;
 					}
 					
-					_p.ship_array[i].ship_mst_id = GameConnectUtil.d_byte2int( pDat, off, size );
+					res.ship_array[i].ship_mst_id = GameConnectUtil.d_byte2int( pDat, off, size );
 					off += 4;
 					
-					_p.ship_array[i].level = GameConnectUtil.d_byte2short( pDat, off, size );
+					res.ship_array[i].level = GameConnectUtil.d_byte2short( pDat, off, size );
 					off += 2;
 					
-					_p.ship_array[i].level_cap = GameConnectUtil.d_byte2short( pDat, off, size );
+					res.ship_array[i].level_cap = GameConnectUtil.d_byte2short( pDat, off, size );
 					off += 2;
 					
-					_p.ship_array[i].exp = GameConnectUtil.d_byte2int( pDat, off, size );
+					res.ship_array[i].exp = GameConnectUtil.d_byte2int( pDat, off, size );
 					off += 4;
 					
-					_p.ship_array[i].lock_flag = GameConnectUtil.d_byte2byte( pDat, off, size );
+					res.ship_array[i].lock_flag = GameConnectUtil.d_byte2byte( pDat, off, size );
 					off += 1;
 					
 					strByteSize = GameConnectUtil.d_byte2int( pDat, off, size );
 					off += 4;
 					
 					if ( strByteSize > 0 ) {
-					_p.ship_array[i].get_date = GameConnectUtil.mekeString( pDat, off, strByteSize );
+					res.ship_array[i].get_date = GameConnectUtil.mekeString( pDat, off, strByteSize );
 					off += strByteSize;
 					}
 					
-					_p.ship_array[i].status = GameConnectUtil.d_byte2byte( pDat, off, size );
+					res.ship_array[i].status = GameConnectUtil.d_byte2byte( pDat, off, size );
 					off += 1;
 					
 				}
@@ -991,11 +991,11 @@ namespace PrilaLio {
 				isSuccess = true;
 			} finally {
 				if ( !isSuccess ) {
-					_p = null;
+					res = null;
 				}
 			}
 			
-			return _p;
+			return res;
 		}
 		
 		/// <summary>
@@ -1009,14 +1009,14 @@ namespace PrilaLio {
 
 			// This request carries only the 4-byte user_id. The cast requires a
 			// load_all_part_list_Q instance.
-			GameConnectProt.load_all_part_list_Q _p = (GameConnectProt.load_all_part_list_Q)_c;
+			GameConnectProt.load_all_part_list_Q res = (GameConnectProt.load_all_part_list_Q)_c;
 
 			
 			//==============================
 				
-			off += GameConnectUtil.e_int2byte( pDat, off, size, _p.user_id );
+			off += GameConnectUtil.e_int2byte( pDat, off, size, res.user_id );
 			
-			_p = null;
+			res = null;
 			_c = null;
 
 			return off;
@@ -1034,44 +1034,44 @@ namespace PrilaLio {
 			// as in the save-set part section.
 			bool isSuccess = false;
 			int strByteSize;
-			GameConnectProt.load_all_part_list_R _p = null;
+			GameConnectProt.load_all_part_list_R res = null;
 			
 			
 			try {
 				
 				// 構造体実体作成
-				_p = new GameConnectProt.load_all_part_list_R();
+				res = new GameConnectProt.load_all_part_list_R();
 				
 				
 				//==============================
 				
-				_p.result = GameConnectUtil.d_byte2byte( pDat, off, size );
+				res.result = GameConnectUtil.d_byte2byte( pDat, off, size );
 				off += 1;
 				
-				_p.num = GameConnectUtil.d_byte2short( pDat, off, size );
+				res.num = GameConnectUtil.d_byte2short( pDat, off, size );
 				off += 2;
-				_p.make_part_array(_p.num);
+				res.make_part_array(res.num);
 				// Each entry is 11 fixed bytes plus the date's byte count. With a 10-byte date, an
 				// entry is 21 bytes.
-				for ( int i=0; i < _p.num; i++ ) {
-					_p.part_array[i].part_mst_id = GameConnectUtil.d_byte2int( pDat, off, size );
+				for ( int i=0; i < res.num; i++ ) {
+					res.part_array[i].part_mst_id = GameConnectUtil.d_byte2int( pDat, off, size );
 					off += 4;
 					
-					_p.part_array[i].num = GameConnectUtil.d_byte2short( pDat, off, size );
+					res.part_array[i].num = GameConnectUtil.d_byte2short( pDat, off, size );
 					off += 2;
 					
-					_p.part_array[i].lock_flag = GameConnectUtil.d_byte2byte( pDat, off, size );
+					res.part_array[i].lock_flag = GameConnectUtil.d_byte2byte( pDat, off, size );
 					off += 1;
 					
 					strByteSize = GameConnectUtil.d_byte2int( pDat, off, size );
 					off += 4;
 					
 					if ( strByteSize > 0 ) {
-					_p.part_array[i].first_get_date = GameConnectUtil.mekeString( pDat, off, strByteSize );
+					res.part_array[i].first_get_date = GameConnectUtil.mekeString( pDat, off, strByteSize );
 					off += strByteSize;
 					}
 					
-					_p.part_array[i].status = GameConnectUtil.d_byte2byte( pDat, off, size );
+					res.part_array[i].status = GameConnectUtil.d_byte2byte( pDat, off, size );
 					off += 1;
 					
 				}
@@ -1081,11 +1081,11 @@ namespace PrilaLio {
 				isSuccess = true;
 			} finally {
 				if ( !isSuccess ) {
-					_p = null;
+					res = null;
 				}
 			}
 			
-			return _p;
+			return res;
 		}
 		
 		/// <summary>
@@ -1099,14 +1099,14 @@ namespace PrilaLio {
 
 			// This request carries only the 4-byte user_id. The cast requires a
 			// load_all_item_list_Q instance.
-			GameConnectProt.load_all_item_list_Q _p = (GameConnectProt.load_all_item_list_Q)_c;
+			GameConnectProt.load_all_item_list_Q res = (GameConnectProt.load_all_item_list_Q)_c;
 
 			
 			//==============================
 				
-			off += GameConnectUtil.e_int2byte( pDat, off, size, _p.user_id );
+			off += GameConnectUtil.e_int2byte( pDat, off, size, res.user_id );
 			
-			_p = null;
+			res = null;
 			_c = null;
 
 			return off;
