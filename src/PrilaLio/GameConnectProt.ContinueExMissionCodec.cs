@@ -75,7 +75,7 @@ namespace PrilaLio
         /// </summary>
         public static GameConnect.PelderixProtocolBase gameConnect_ms_hp_potion_multi_Response(byte[] pDat, int off, int size)
         {
-            bool _r = false;
+            bool success = false;
             int str_size;
             ms_hp_potion_multi_R _c = null;
             try {
@@ -137,13 +137,13 @@ namespace PrilaLio
                         off += str_size;
                     }
                 }
-                _r = true;
+                success = true;
             }
             finally
             {
-                // _r only becomes true after the last field is read, so any exception discards the
+                // success only becomes true after the last field is read, so any exception discards the
                 // half-filled reply rather than returning it.
-                if(_r == false) { _c = null; }
+                if(success == false) { _c = null; }
             }
             return(_c);
         }
@@ -163,7 +163,7 @@ namespace PrilaLio
         
         public static GameConnect.PelderixProtocolBase gameConnect_continue_Response(byte[] pDat, int off, int size)
         {
-            bool _r = false;
+            bool success = false;
             continue_R _c = null;
             try {
                 _c = new continue_R();
@@ -175,11 +175,11 @@ namespace PrilaLio
                 // is 1 + 4 + 2 = 7 bytes.
                 _c.num = GameConnectUtil.d_byte2short(pDat, off, size); 
                 off += 2;
-                _r = true;
+                success = true;
             }
             finally
             {
-                if(_r == false) { _c = null; }
+                if(success == false) { _c = null; }
             }
             return(_c);
         }
@@ -197,7 +197,7 @@ namespace PrilaLio
         
         public static GameConnect.PelderixProtocolBase gameConnect_purchase_continue_item_Response(byte[] pDat, int off, int size)
         {
-            bool _r = false;
+            bool success = false;
             purchase_continue_item_R _c = null;
             try {
                 _c = new purchase_continue_item_R();
@@ -206,11 +206,11 @@ namespace PrilaLio
                 // The reply is the result byte plus a four-byte coin value, 5 bytes in all.
                 _c.haro_coin = GameConnectUtil.d_byte2int(pDat, off, size); 
                 off += 4;
-                _r = true;
+                success = true;
             }
             finally
             {
-                if(_r == false) { _c = null; }
+                if(success == false) { _c = null; }
             }
             return(_c);
         }
@@ -226,7 +226,7 @@ namespace PrilaLio
         
         public static GameConnect.PelderixProtocolBase gameConnect_get_continue_item_price_Response(byte[] pDat, int off, int size)
         {
-            bool _r = false;
+            bool success = false;
             get_continue_item_price_R _c = null;
             try {
                 _c = new get_continue_item_price_R();
@@ -235,11 +235,11 @@ namespace PrilaLio
                 // The price is a four-byte int after the result byte.
                 _c.price = GameConnectUtil.d_byte2int(pDat, off, size); 
                 off += 4;
-                _r = true;
+                success = true;
             }
             finally
             {
-                if(_r == false) { _c = null; }
+                if(success == false) { _c = null; }
             }
             return(_c);
         }
@@ -260,7 +260,7 @@ namespace PrilaLio
         /// </summary>
         public static GameConnect.PelderixProtocolBase gameConnect_get_effectiveness_data_Response(byte[] pDat, int off, int size)
         {
-            bool _r = false;
+            bool success = false;
             int str_size;
             get_effectiveness_data_R _c = null;
             try {
@@ -323,11 +323,11 @@ namespace PrilaLio
                     _c.next_get_date = GameConnectUtil.mekeString(pDat, off, checkReadSize(pDat, off, str_size, 1));
                     off += str_size;
                 }
-                _r = true;
+                success = true;
             }
             finally
             {
-                if(_r == false) { _c = null; }
+                if(success == false) { _c = null; }
             }
             return(_c);
         }
@@ -350,7 +350,7 @@ namespace PrilaLio
         /// </summary>
         public static GameConnect.PelderixProtocolBase gameConnect_get_mission_chance_reward_Response(byte[] pDat, int off, int size)
         {
-            bool _r = false;
+            bool success = false;
             int str_size;
             get_mission_chance_reward_R _c = null;
             try {
@@ -432,11 +432,11 @@ namespace PrilaLio
                 // hc_price is a two-byte short at the very end, after all three tiers.
                 _c.hc_price = GameConnectUtil.d_byte2short(pDat, off, size); 
                 off += 2;
-                _r = true;
+                success = true;
             }
             finally
             {
-                if(_r == false) { _c = null; }
+                if(success == false) { _c = null; }
             }
             return(_c);
         }
@@ -461,7 +461,7 @@ namespace PrilaLio
         /// </summary>
         public static GameConnect.PelderixProtocolBase gameConnect_mission_chance_reward_result_Response(byte[] pDat, int off, int size)
         {
-            bool _r = false;
+            bool success = false;
             int str_size;
             mission_chance_reward_result_R _c = null;
             try {
@@ -518,11 +518,11 @@ namespace PrilaLio
                     _c.reward_info[i0].mission_reward_rank = GameConnectUtil.d_byte2byte(pDat, off, size);
                     off += 1;
                 }
-                _r = true;
+                success = true;
             }
             finally
             {
-                if(_r == false) { _c = null; }
+                if(success == false) { _c = null; }
             }
             return(_c);
         }
@@ -546,7 +546,7 @@ namespace PrilaLio
         /// </summary>
         public static GameConnect.PelderixProtocolBase gameConnect_get_ex_mission_info_Response(byte[] pDat, int off, int size)
         {
-            bool _r = false;
+            bool success = false;
             int str_size;
             get_ex_mission_info_R _c = null;
             try {
@@ -594,11 +594,11 @@ namespace PrilaLio
                         off += 4;
                     }
                 }
-                _r = true;
+                success = true;
             }
             finally
             {
-                if(_r == false) { _c = null; }
+                if(success == false) { _c = null; }
             }
             return(_c);
         }
@@ -629,7 +629,7 @@ namespace PrilaLio
         /// </summary>
         public static GameConnect.PelderixProtocolBase gameConnect_ex_mission_start_Response(byte[] pDat, int off, int size)
         {
-            bool _r = false;
+            bool success = false;
             int str_size;
             ex_mission_start_R _c = null;
             try {
@@ -797,11 +797,11 @@ namespace PrilaLio
                         off += 4;
                     }
                 }
-                _r = true;
+                success = true;
             }
             finally
             {
-                if(_r == false) { _c = null; }
+                if(success == false) { _c = null; }
             }
             return(_c);
         }

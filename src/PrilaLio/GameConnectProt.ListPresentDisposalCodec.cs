@@ -24,7 +24,7 @@ public partial class GameConnectProt : MonoBehaviour
 	{
 		// Each response is read field by field in the server's order. Every read advances off by
 		// that field's width, so any change in order or width shifts every later field.
-		bool _r = false;
+		bool success = false;
 		GameConnectProt.load_all_item_list_R _c = null;
 		try
 		{
@@ -57,13 +57,13 @@ public partial class GameConnectProt : MonoBehaviour
 		off += 1;
 		}
 		}
-		_r = true;
+		success = true;
 		}
 		finally
 		{
-		// _r is set only after the last field is read. If reading stops early, the partly filled
+		// success is set only after the last field is read. If reading stops early, the partly filled
 		// object is dropped instead of being returned.
-		if (!_r)
+		if (!success)
 		{
 				_c = null;
 		}
@@ -95,7 +95,7 @@ public partial class GameConnectProt : MonoBehaviour
 	/// </summary>
 	public static GameConnect.PelderixProtocolBase gameConnect_load_team_Response( byte[] pDat , int off , int size )
 	{
-		bool _r = false;
+		bool success = false;
 		int a_size = 0;
 		GameConnectProt.load_team_R _c = null;
 		try
@@ -176,11 +176,11 @@ public partial class GameConnectProt : MonoBehaviour
 			}
 		}
 		}
-		_r = true;
+		success = true;
 		}
 		finally
 		{
-		if (!_r)
+		if (!success)
 		{
 				_c = null;
 		}
@@ -206,7 +206,7 @@ public partial class GameConnectProt : MonoBehaviour
 	/// </summary>
 	public static GameConnect.PelderixProtocolBase gameConnect_load_all_blueprint_list_Response( byte[] pDat , int off , int size )
 	{
-		bool _r = false;
+		bool success = false;
 		int a_size = 0;
 		GameConnectProt.load_all_blueprint_list_R _c = null;
 		try
@@ -253,11 +253,11 @@ public partial class GameConnectProt : MonoBehaviour
 		off += 1;
 		}
 		}
-		_r = true;
+		success = true;
 		}
 		finally
 		{
-		if (!_r)
+		if (!success)
 		{
 				_c = null;
 		}
@@ -284,7 +284,7 @@ public partial class GameConnectProt : MonoBehaviour
 	/// </summary>
 	public static GameConnect.PelderixProtocolBase gameConnect_load_all_mission_state_Response( byte[] pDat , int off , int size )
 	{
-		bool _r = false;
+		bool success = false;
 		int a_size = 0;
 		GameConnectProt.load_all_mission_state_R _c = null;
 		try
@@ -412,11 +412,11 @@ public partial class GameConnectProt : MonoBehaviour
 		off += a_size;
 		}
 		}
-		_r = true;
+		success = true;
 		}
 		finally
 		{
-		if (!_r)
+		if (!success)
 		{
 				_c = null;
 		}
@@ -442,7 +442,7 @@ public partial class GameConnectProt : MonoBehaviour
 	/// </summary>
 	public static GameConnect.PelderixProtocolBase gameConnect_load_all_buildup_part_list_Response( byte[] pDat , int off , int size )
 	{
-		bool _r = false;
+		bool success = false;
 		int a_size = 0;
 		GameConnectProt.load_all_buildup_part_list_R _c = null;
 		try
@@ -483,11 +483,11 @@ public partial class GameConnectProt : MonoBehaviour
 		off += 1;
 		}
 		}
-		_r = true;
+		success = true;
 		}
 		finally
 		{
-		if (!_r)
+		if (!success)
 		{
 				_c = null;
 		}
@@ -512,7 +512,7 @@ public partial class GameConnectProt : MonoBehaviour
 	/// </summary>
 	public static GameConnect.PelderixProtocolBase gameConnect_load_all_custom_parts_list_Response( byte[] pDat , int off , int size )
 	{
-		bool _r = false;
+		bool success = false;
 		int a_size = 0;
 		GameConnectProt.load_all_custom_parts_list_R _c = null;
 		try
@@ -545,11 +545,11 @@ public partial class GameConnectProt : MonoBehaviour
 		off += 4;
 		}
 		}
-		_r = true;
+		success = true;
 		}
 		finally
 		{
-		if (!_r)
+		if (!success)
 		{
 				_c = null;
 		}
@@ -575,7 +575,7 @@ public partial class GameConnectProt : MonoBehaviour
 	/// </summary>
 	public static GameConnect.PelderixProtocolBase gameConnect_get_present_list_Response( byte[] pDat , int off , int size )
 	{
-		bool _r = false;
+		bool success = false;
 		int a_size = 0;
 		GameConnectProt.get_present_list_R _c = null;
 		try
@@ -653,11 +653,11 @@ public partial class GameConnectProt : MonoBehaviour
 		}
 		}
 		}
-		_r = true;
+		success = true;
 		}
 		finally
 		{
-		if (!_r)
+		if (!success)
 		{
 				_c = null;
 		}
@@ -686,7 +686,7 @@ public partial class GameConnectProt : MonoBehaviour
 
 	public static GameConnect.PelderixProtocolBase gameConnect_get_present_list_limited_Response( byte[] pDat , int off , int size )
 	{
-		bool _r = false;
+		bool success = false;
 		int a_size = 0;
 		GameConnectProt.get_present_list_limited_R _c = null;
 		try
@@ -768,11 +768,11 @@ public partial class GameConnectProt : MonoBehaviour
 		}
 		}
 		}
-		_r = true;
+		success = true;
 		}
 		finally
 		{
-		if (!_r)
+		if (!success)
 		{
 				_c = null;
 		}
@@ -804,7 +804,7 @@ public partial class GameConnectProt : MonoBehaviour
 
 	public static GameConnect.PelderixProtocolBase gameConnect_update_present_Response( byte[] pDat , int off , int size )
 	{
-		bool _r = false;
+		bool success = false;
 		GameConnectProt.update_present_R _c = null;
 		try
 		{
@@ -824,11 +824,11 @@ public partial class GameConnectProt : MonoBehaviour
 		off += 4;
 		}
 		}
-		_r = true;
+		success = true;
 		}
 		finally
 		{
-		if (!_r)
+		if (!success)
 		{
 				_c = null;
 		}
@@ -877,7 +877,7 @@ public partial class GameConnectProt : MonoBehaviour
 
 	public static GameConnect.PelderixProtocolBase gameConnect_save_team_Response( byte[] pDat , int off , int size )
 	{
-		bool _r = false;
+		bool success = false;
 		GameConnectProt.save_team_R _c = null;
 		try
 		{
@@ -885,11 +885,11 @@ public partial class GameConnectProt : MonoBehaviour
 		// The save reply is a single result byte.
 		_c.result = GameConnectUtil.d_byte2byte(pDat,off,size) ;
 		off += 1;
-		_r = true;
+		success = true;
 		}
 		finally
 		{
-		if (!_r)
+		if (!success)
 		{
 				_c = null;
 		}
@@ -922,7 +922,7 @@ public partial class GameConnectProt : MonoBehaviour
 
 	public static GameConnect.PelderixProtocolBase gameConnect_disposal_ms_Response( byte[] pDat , int off , int size )
 	{
-		bool _r = false;
+		bool success = false;
 		GameConnectProt.disposal_ms_R _c = null;
 		try
 		{
@@ -935,11 +935,11 @@ public partial class GameConnectProt : MonoBehaviour
 		off += 4;
 		_c.gold = GameConnectUtil.d_byte2int(pDat,off,size) ;
 		off += 4;
-		_r = true;
+		success = true;
 		}
 		finally
 		{
-		if (!_r)
+		if (!success)
 		{
 				_c = null;
 		}
@@ -968,7 +968,7 @@ public partial class GameConnectProt : MonoBehaviour
 
 	public static GameConnect.PelderixProtocolBase gameConnect_disposal_pilot_Response( byte[] pDat , int off , int size )
 	{
-		bool _r = false;
+		bool success = false;
 		GameConnectProt.disposal_pilot_R _c = null;
 		try
 		{
@@ -979,11 +979,11 @@ public partial class GameConnectProt : MonoBehaviour
 		off += 4;
 		_c.gold = GameConnectUtil.d_byte2int(pDat,off,size) ;
 		off += 4;
-		_r = true;
+		success = true;
 		}
 		finally
 		{
-		if (!_r)
+		if (!success)
 		{
 				_c = null;
 		}
@@ -1012,7 +1012,7 @@ public partial class GameConnectProt : MonoBehaviour
 
 	public static GameConnect.PelderixProtocolBase gameConnect_disposal_ship_Response( byte[] pDat , int off , int size )
 	{
-		bool _r = false;
+		bool success = false;
 		GameConnectProt.disposal_ship_R _c = null;
 		try
 		{
@@ -1023,11 +1023,11 @@ public partial class GameConnectProt : MonoBehaviour
 		off += 4;
 		_c.gold = GameConnectUtil.d_byte2int(pDat,off,size) ;
 		off += 4;
-		_r = true;
+		success = true;
 		}
 		finally
 		{
-		if (!_r)
+		if (!success)
 		{
 				_c = null;
 		}
@@ -1062,7 +1062,7 @@ public partial class GameConnectProt : MonoBehaviour
 
 	public static GameConnect.PelderixProtocolBase gameConnect_disposal_part_Response( byte[] pDat , int off , int size )
 	{
-		bool _r = false;
+		bool success = false;
 		GameConnectProt.disposal_part_R _c = null;
 		try
 		{
@@ -1073,11 +1073,11 @@ public partial class GameConnectProt : MonoBehaviour
 		off += 4;
 		_c.gold = GameConnectUtil.d_byte2int(pDat,off,size) ;
 		off += 4;
-		_r = true;
+		success = true;
 		}
 		finally
 		{
-		if (!_r)
+		if (!success)
 		{
 				_c = null;
 		}
@@ -1112,7 +1112,7 @@ public partial class GameConnectProt : MonoBehaviour
 
 	public static GameConnect.PelderixProtocolBase gameConnect_disposal_item_Response( byte[] pDat , int off , int size )
 	{
-		bool _r = false;
+		bool success = false;
 		GameConnectProt.disposal_item_R _c = null;
 		try
 		{
@@ -1123,11 +1123,11 @@ public partial class GameConnectProt : MonoBehaviour
 		off += 4;
 		_c.gold = GameConnectUtil.d_byte2int(pDat,off,size) ;
 		off += 4;
-		_r = true;
+		success = true;
 		}
 		finally
 		{
-		if (!_r)
+		if (!success)
 		{
 				_c = null;
 		}
@@ -1156,7 +1156,7 @@ public partial class GameConnectProt : MonoBehaviour
 
 	public static GameConnect.PelderixProtocolBase gameConnect_disposal_blueprint_Response( byte[] pDat , int off , int size )
 	{
-		bool _r = false;
+		bool success = false;
 		GameConnectProt.disposal_blueprint_R _c = null;
 		try
 		{
@@ -1167,11 +1167,11 @@ public partial class GameConnectProt : MonoBehaviour
 		off += 4;
 		_c.gold = GameConnectUtil.d_byte2int(pDat,off,size) ;
 		off += 4;
-		_r = true;
+		success = true;
 		}
 		finally
 		{
-		if (!_r)
+		if (!success)
 		{
 				_c = null;
 		}
@@ -1205,18 +1205,18 @@ public partial class GameConnectProt : MonoBehaviour
 
 	public static GameConnect.PelderixProtocolBase gameConnect_save_ms_lock_flag_Response( byte[] pDat , int off , int size )
 	{
-		bool _r = false;
+		bool success = false;
 		GameConnectProt.save_ms_lock_flag_R _c = null;
 		try
 		{
 		_c					= new GameConnectProt.save_ms_lock_flag_R() ;
 		_c.result = GameConnectUtil.d_byte2byte(pDat,off,size) ;
 		off += 1;
-		_r = true;
+		success = true;
 		}
 		finally
 		{
-		if (!_r)
+		if (!success)
 		{
 				_c = null;
 		}
