@@ -1,3 +1,4 @@
+using System.Linq;
 using PrilaLio;
 
 /// <summary>
@@ -33,6 +34,6 @@ public class Wire
 
 	public byte[] ToArray()
 	{
-		return System.Linq.Enumerable.ToArray(System.Linq.Enumerable.Take(m_buf, m_off));
+		return m_buf.Take(m_off).ToArray();
 	}
 }
